@@ -1,0 +1,51 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+public partial class DECODER_CARDIOVASCULAR : MonoBehaviour
+{
+    public virtual System.Collections.IEnumerator EXTRA_IMAGE(object url_extra_img) {
+        Debug.Log(RuntimeServices.op_Addition("END OF DECODER CARDIO ONE AFTER 1 SEC ULAZNI PODATAK : ", url_extra_img));
+        string parser_local = ((SkinTest) MENU.GetComponent(typeof(SkinTest))).CURRENT_SELECTED_ELEMENT;
+        string PROTOCOL_FILE = string.Empty;
+        parser_local = parser_local.Replace(" ", "_");
+        parser_local = parser_local.Replace(",", "_");
+        parser_local = parser_local.Replace("_(UnityEngine.Transform)", string.Empty);
+        parser_local = parser_local.Replace("[", string.Empty);
+        parser_local = parser_local.Replace("]", string.Empty);
+        parser_local = parser_local.Replace("(", "_");
+        parser_local = parser_local.Replace(")", "_");
+        parser_local = parser_local.Replace("-", "_");
+        string fileName = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("file:///", Application.persistentDataPath), "/images_cardiovascular"), "/"), parser_local), ".jpg");
+        PROTOCOL_FILE = fileName.Replace(" ", "%20");
+        string fileNameCHECK = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(Application.persistentDataPath, "/images_cardiovascular"), "/"), parser_local), ".jpg");
+        if (System.IO.File.Exists(fileNameCHECK))
+        {
+            extra_image = new WWW(PROTOCOL_FILE);
+            while(!(extra_image.isDone))
+            {
+                yield return null;
+            }
+            yield return extra_image;
+            ((SkinTest) MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
+        }
+        else
+        {
+            DECODER_CARDIOVASCULAR decoder = this;
+            object urlValue = url_extra_img;
+            if (!(urlValue is string))
+            {
+                urlValue = RuntimeServices.Coerce(urlValue, typeof(string));
+            }
+            decoder.extra_image = new WWW((string) urlValue);
+            yield return extra_image;
+            while(!(extra_image.isDone))
+            {
+                yield return null;
+            }
+            ((SkinTest) MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
+            System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+        }
+    }
+    public virtual void Main() {
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using Boo.Lang.Runtime;
+
+public partial class DECODER_NERVOUS : UnityEngine.MonoBehaviour
+{
+	public virtual System.Collections.IEnumerator EXTRA_IMAGE(object url_extra_img)
+	{
+		string parser_local = ((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).CURRENT_SELECTED_ELEMENT;
+		string PROTOCOL_FILE = System.String.Empty;
+		parser_local = parser_local.Replace(" ", "_");
+		parser_local = parser_local.Replace(",", "_");
+		parser_local = parser_local.Replace("_(UnityEngine.Transform)", System.String.Empty);
+		parser_local = parser_local.Replace("[", System.String.Empty);
+		parser_local = parser_local.Replace("]", System.String.Empty);
+		parser_local = parser_local.Replace("(", "_");
+		parser_local = parser_local.Replace(")", "_");
+		parser_local = parser_local.Replace("-", "_");
+		var fileName = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("file:///", UnityEngine.Application.persistentDataPath), "/images_nervous"), "/"), parser_local), ".jpg");
+		PROTOCOL_FILE = fileName.Replace(" ", "%20");
+		var fileNameCHECK = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(UnityEngine.Application.persistentDataPath, "/images_nervous"), "/"), parser_local), ".jpg");
+		if (System.IO.File.Exists(fileNameCHECK))
+		{
+			extra_image = new UnityEngine.WWW(PROTOCOL_FILE);
+			while (!extra_image.isDone)
+				yield return null;
+			yield return extra_image;
+			yield return new UnityEngine.WaitForSeconds(1f);
+			((SkinTest)((UnityEngine.Component)((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GetComponent(typeof(SkinTest)))).GUI_extra_image_Texture = extra_image.texture;
+		}
+		else
+		{
+			DECODER_NERVOUS a = this;
+			object b = url_extra_img;
+			if (!(b is System.String))
+				b = Boo.Lang.Runtime.RuntimeServices.Coerce(b, typeof(System.String));
+			a.extra_image = new UnityEngine.WWW((System.String)b);
+			yield return extra_image;
+			while (!extra_image.isDone)
+				yield return null;
+			((SkinTest)((UnityEngine.Component)((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GetComponent(typeof(SkinTest)))).GUI_extra_image_Texture = extra_image.texture;
+			System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+		}
+	}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public partial class sceneControl : MonoBehaviour {
+    internal sealed partial class cv { internal sealed partial class cw {
+    }}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+
+[System.Serializable]
+public enum States {
+	Left,
+	Right
+}
