@@ -48,4 +48,16 @@ using System.IO;
 				NET_.GetComponent<public_extra_data_Cardiovascular2>().REFRESH_CURRENT_DATA = "0";
 			}
 		}
-	}
+	
+		// The part's name and description from its Lang key (parser_circular's derivation), from
+		// either of the two circulatory texts.
+		public virtual void DECODER_LANG() {
+			COM_ = GameObject.Find("MultiLang");
+			MENU = GameObject.Find("menuObject");
+			NET_ = GameObject.Find("NET");
+			CT = GameObject.Find("MainCamera").GetComponent<MainCamera>().currentTarget.name;
+			string key = LangKey.FromName(CT, "-", "_", "._", "_", "__L", "_L", "__R", "_R", "&", "_", ".", "");
+			if (!LangKey.Show(COM_, MENU, "Circulatory_system_ONE_" + key, NET_.GetComponent<public_extra_data_Cardiovascular>(), "GET_EXTRA_DATA_cardiovascular"))
+				LangKey.Show(COM_, MENU, "Cardiovascular_Two_" + key, NET_.GetComponent<public_extra_data_Cardiovascular2>(), "GET_EXTRA_DATA_cardiovascular2");
+		}
+}

@@ -44,4 +44,14 @@ public partial class DECODER_SKELETAL : MonoBehaviour
 			((public_extra_data_Skeletal)NET_.GetComponent(typeof(public_extra_data_Skeletal))).REFRESH_CURRENT_DATA = "0";
 		}
 	}
+
+	// The part's name and description from its Lang key (parser_skeleton's derivation).
+	public virtual void DECODER_LANG()
+	{
+		COM_ = GameObject.Find("MultiLang");
+		MENU = GameObject.Find("menuObject");
+		NET_ = GameObject.Find("NET");
+		CT = GameObject.Find("MainCamera").GetComponent<MainCamera>().currentTarget.name;
+		LangKey.Show(COM_, MENU, "SKELETON_SYSTEM_" + LangKey.FromName(CT), NET_.GetComponent<public_extra_data_Skeletal>(), "GET_EXTRA_DATA_skeletal");
+	}
 }

@@ -1,6 +1,6 @@
 /*
  * Shows the app's data and persistent data paths in a fixed 500 by 400 rectangle while debugActive
- * is set. The class name hides UnityEngine.Debug, so other scripts qualify it.
+ * is set. The class name hides UnityEngine.Debug, so Log hands its messages on to it.
  */
 using UnityEngine;
 
@@ -9,6 +9,8 @@ public class Debug : MonoBehaviour
 		public bool debugActive;
 		public Rect DebugRect;
 		public string DebugInfo;
+
+    public static void Log(object message) { UnityEngine.Debug.Log(message); }
 		
 
     public virtual void Start (){

@@ -6,7 +6,7 @@ using UnityScript.Lang;
 public class QuizScript : MonoBehaviour {
 	
 	// Declaración de variables.
-	private int currentQuizState = (int)quizState.stop;
+	private int currentQuizState = (int)quizState.off;
 	public Lang MULTI_LANG;
 	//el estado actual del quiz
 	private int PlayerScore = 0; 					//la puntuación actual del participante
@@ -72,7 +72,7 @@ public class QuizScript : MonoBehaviour {
 		iStyle					= (GUIStyles) GameObject.Find("GUIStyles").GetComponent("GUIStyles");
 		iHelpSystemScript		= (HelpSystemScript) GameObject.Find("GUIHelpSystem").GetComponent("HelpSystemScript");
 		
-		currentQuizState = (int)quizState.stop;
+		currentQuizState = (int)quizState.off;
 		
 		bQuizInit				= false;
 		bSelectionInit			= false;
@@ -130,7 +130,7 @@ public class QuizScript : MonoBehaviour {
 				    				Application.OpenURL ("http://www.vendor.example/buy.html");
 							}
 						
-							if(currentQuizState == (int)quizState.stop)
+							if(currentQuizState == (int)quizState.off)
 							{
 								if(GUI.Button(btnStartQuiz.GetRectangle(),sStartQuiz, normalStyle))
 								StartQuiz();
@@ -144,7 +144,7 @@ public class QuizScript : MonoBehaviour {
 						}
 						else
 						{
-							currentQuizState = (int)quizState.stop;
+							currentQuizState = (int)quizState.off;
 			
 							if(GUI.Button(new Rect( btnPurchaseAdvancedViewer.GetX() , Screen.height -60 , btnPurchaseAdvancedViewer.GetWidth(), btnPurchaseAdvancedViewer.GetHeight() ), Purchase, PurchaseStyle))
 							{
@@ -207,7 +207,7 @@ public class QuizScript : MonoBehaviour {
 		iLabelControl.SetActive(true); //activa las etiquetas
 		iRenderHoverLabel.bEnableLineRender=true;
 		bQuizEnded 				= false;
-		currentQuizState = (int)quizState.start;	
+		currentQuizState = (int)quizState.on;	
 		
 		StartCoroutine(iSceneControl.ResetView());
 		
@@ -220,7 +220,7 @@ public class QuizScript : MonoBehaviour {
 		QuestionNumber 			= 1;
 		PlayerScore 			= 0;
 		bQuizEnded 				= false;
-		currentQuizState = (int)quizState.stop;
+		currentQuizState = (int)quizState.off;
 		
 		StartCoroutine(iSceneControl.ResetView());
 		

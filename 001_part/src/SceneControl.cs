@@ -102,6 +102,13 @@ public partial class sceneControl : MonoBehaviour {
 	public bool browserInfoChecked = false;
 	
 	public int SMOOTH_NOW = 0;
+
+	// Flies the camera to the target that the hierarchy panel has just set (SMOOTH_NOW).
+	public void JUST_SMOOTH_TO_NEW_SELECTED_OBJECT ()
+	{
+		StartCoroutine(SmoothTransition(cam.targetPosition, cam.currentTarget.position, cam.GetMover().position));
+		RemoveObjectsOutsideCutoffDistance(cam.currentTarget.position);
+	}
 	
 	public void Awake () {
 		RESET_SCROLL = 0;
@@ -393,12 +400,12 @@ public partial class sceneControl : MonoBehaviour {
 				if (!@object.GetComponent<Renderer>().enabled)
 				{
 					if (forward)
-						objectState = objectState.Solid;
+						objectState = objectState.solid;
 					else
 					{
 						@object.GetComponent<Renderer>().enabled = true;
 						@object.gameObject.layer = 0;
-						objectState = objectState.Transparent;
+						objectState = objectState.transparent;
 					}
 				}
 				else
@@ -406,16 +413,16 @@ public partial class sceneControl : MonoBehaviour {
 					if (@object.GetComponent<Renderer>().material.color.a >= 1)
 					{
 						if (!forward)
-							objectState = objectState.Hidden;
+							objectState = objectState.hidden;
 						else
-							objectState = objectState.Transparent;
+							objectState = objectState.transparent;
 					}
 					else
 					{
 						if (!forward)
-							objectState = objectState.Solid;
+							objectState = objectState.solid;
 						else
-							objectState = objectState.Hidden;
+							objectState = objectState.hidden;
 					}
 				}
 			}

@@ -7,6 +7,7 @@ using Random = UnityEngine.Random;
 
 public partial class sceneControl : MonoBehaviour
 {
+#if UNFINISHED_GENERATORS // cf/cg use fields (mq, ml, mm, mn, mo, mp) that no file declares; see README
 	internal sealed partial class cf : GenericGenerator<object>
 	{
 		internal sealed partial class cg : GenericGeneratorEnumerator<object>, System.Collections.IEnumerator
@@ -86,6 +87,7 @@ public partial class sceneControl : MonoBehaviour
 			}
 		}
 	}
+#endif
 
 	[Serializable()]
 	internal sealed class FadeOutGenerator : GenericGenerator<object>
@@ -357,6 +359,7 @@ public partial class sceneControl : MonoBehaviour
 		}
 	}
 
+#if UNFINISHED_GENERATORS // cv/cw have no MoveNext in any file; see README
 	[Serializable()]
 	internal sealed partial class cv : GenericGenerator<object>
 	{
@@ -405,4 +408,5 @@ public partial class sceneControl : MonoBehaviour
 			}
 		}
 	}
+#endif
 }

@@ -5,18 +5,7 @@ using System.IO;
 [System.Serializable]
 public partial class Lang : MonoBehaviour
 {
-  public TextAsset english;
-  public TextAsset spanish;
-  public TextAsset italian;
-  public TextAsset latin;
-  public TextAsset chinese;
-  public TextAsset german;
-  public TextAsset french;
-  public TextAsset russian;
-  public WWW DINAMIC_UPDATE_CONTENT_FROM_WWW;
-  public WWW testCONNECT;
-  public bool I_HAVE_UPDATED_LANG=false;
-  public string errr;
+  // english ... russian, DINAMIC_UPDATE_CONTENT_FROM_WWW, testCONNECT, I_HAVE_UPDATED_LANG and errr are declared in Lang.cs.
   public string testInternetConnection="OFFLINE";
   public string pathToEnglish;
   public string pathToSpanish;

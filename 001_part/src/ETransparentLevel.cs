@@ -1,0 +1,9 @@
+/*
+ * The view states of sceneControl (normal, region, isolated) as ColliderObject reads them.
+ */
+public enum ETransparentLevel
+{
+	kEOpaqueLevel,
+	kEWhiteMisticLevel,
+	kEBlackMisticLevel
+}
