@@ -49,7 +49,7 @@ namespace UnityEngine.StandIn
         public static void Reset()
         {
             objects.Clear(); awoken.Clear(); started.Clear(); routines.Clear(); invokes.Clear();
-            pendingLoads.Clear(); touching.Clear(); levelBuilders.Clear(); hovered = null;
+            pendingLoads.Clear(); touching.Clear(); levelBuilders.Clear(); hovered = null; pendingLevel = null; deferred = null;
             Frame = 0; QuitRequested = false; LoadedLevel = "";
             Time.time = 0; Time.frameCount = 0;
             InputState.Reset(); GUI.ResetState(); QualitySettings.Reset();
@@ -92,7 +92,7 @@ namespace UnityEngine.StandIn
             if (c is Transform) return go.transform;
             if (fill) SceneFill.Fill(c, 0);
             go.Attach(c);
-            if (c is MonoBehaviour mb && go.activeInHierarchy) Awake(mb);
+            if (c is MonoBehaviour mb && go.activeInHierarchy) { if (deferred != null) deferred.Add(mb); else Awake(mb); }
             return c;
         }
 
@@ -161,6 +161,7 @@ namespace UnityEngine.StandIn
         {
             Settings.Out.WriteLine("[exception] " + where.GetType().Name + "." + what + ": " + e.GetType().Name + ": " + e.Message);
             if (Settings.Log) Settings.Out.WriteLine(e.StackTrace);
+            else Settings.Out.WriteLine("  at " + (e.StackTrace ?? "").Split('\n').FirstOrDefault()?.Trim());
         }
 
         static bool Live(MonoBehaviour mb) { return !mb.destroyed && mb.gameObject != null && mb.gameObject.activeInHierarchy; }
@@ -245,21 +246,42 @@ namespace UnityEngine.StandIn
         }
         static string LevelFile(string name) { return Path.Combine(Settings.LevelsPath, name + ".txt"); }
 
-        /// <summary>Builds a level into the current scene, from its builder or its placeholder file.</summary>
+        /// <summary>
+        /// Builds a level into the current scene, from its builder or its placeholder file. As a scene
+        /// load does, every object is made first, then each new component is woken (Awake, OnEnable).
+        /// </summary>
         public static void BuildLevel(string name)
         {
-            if (levelBuilders.TryGetValue(name, out var build)) build();
-            else if (File.Exists(LevelFile(name))) LevelFileReader.Read(LevelFile(name));
-            else throw new ArgumentException("Level '" + name + "' couldn't be loaded");
+            bool outer = deferred == null;
+            if (outer) deferred = new List<MonoBehaviour>();
+            try
+            {
+                if (levelBuilders.TryGetValue(name, out var build)) build();
+                else if (File.Exists(LevelFile(name))) LevelFileReader.Read(LevelFile(name));
+                else throw new ArgumentException("Level '" + name + "' couldn't be loaded");
+            }
+            finally
+            {
+                if (outer)
+                {
+                    var wake = deferred; deferred = null;
+                    foreach (var mb in wake) if (!mb.destroyed && mb.gameObject.activeInHierarchy) Awake(mb);
+                }
+            }
             LoadedLevel = name;
         }
+        static List<MonoBehaviour> deferred;
 
-        internal static void LoadLevel(string name)
+        /// <summary>Replaces the scene with the level (but what DontDestroyOnLoad keeps).</summary>
+        public static void LoadLevel(string name)
         {
             foreach (var g in Roots().Where(g => !g.keep).ToList()) Destroy(g);
             routines.RemoveAll(r => r.owner.destroyed);
+            invokes.RemoveAll(i => i.owner.destroyed);
             BuildLevel(name);
         }
+        static string pendingLevel;
+        internal static void RequestLevel(string name) { pendingLevel = name; }
 
         internal static AsyncOperation LoadLevelAsync(string name)
         {
@@ -283,9 +305,9 @@ namespace UnityEngine.StandIn
             InputState.BeginFrame();
 
             foreach (var mb in Behaviours())
-                if (started.Add(mb)) Call(mb, "Start");
+                if (Live(mb) && started.Add(mb)) Call(mb, "Start");
             foreach (var mb in Behaviours())
-                if (started.Contains(mb)) Call(mb, "Update");
+                if (Live(mb) && mb.enabled && started.Contains(mb)) Call(mb, "Update");
 
             foreach (var inv in invokes.Where(i => Time.time >= i.at).ToList())
             {
@@ -304,7 +326,7 @@ namespace UnityEngine.StandIn
                 op.Advance();
                 if (op.progress >= 0.9f) { pendingLoads.Remove(op); BuildLevel(op.level); op.isDone = true; op.progress = 1f; }
             }
-            foreach (var mb in Behaviours()) Call(mb, "LateUpdate");
+            foreach (var mb in Behaviours()) if (Live(mb) && mb.enabled) Call(mb, "LateUpdate");
 
             Triggers();
             MouseOver();
@@ -322,6 +344,7 @@ namespace UnityEngine.StandIn
             GUI.EndFrame();
             InputState.EndFrame();
             objects.RemoveAll(g => g.destroyed);
+            if (pendingLevel != null) { var level = pendingLevel; pendingLevel = null; LoadLevel(level); }
         }
 
         // ---- physics ----------------------------------------------------------------------------
@@ -385,14 +408,30 @@ namespace UnityEngine.StandIn
             for (var t = o.GetType(); t != null && t != typeof(MonoBehaviour) && t != typeof(object); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
                 {
-                    if (f.IsInitOnly || f.IsNotSerialized || f.GetValue(o) != null) continue;
-                    var v = Make(f.FieldType, f.Name, depth);
+                    if (f.IsInitOnly || f.IsNotSerialized) continue;
+                    var current = f.GetValue(o);
+                    if (current is Array array && array.Rank == 1)
+                    {
+                        // the serializer leaves no empty element in an array of serializable classes
+                        for (int i = 0; i < array.Length; i++)
+                            if (array.GetValue(i) == null) array.SetValue(Make(array.GetType().GetElementType(), f.Name, depth, false), i);
+                        continue;
+                    }
+                    if (current != null)
+                    {
+                        // a serialized class's own fields come from the scene too
+                        var ct = current.GetType();
+                        if (ct.IsClass && ct.IsSerializable && ct.Namespace == null && !(current is Object)) Fill(current, depth + 1);
+                        continue;
+                    }
+                    var v = Make(f.FieldType, f.Name, depth, true);
                     if (v != null) f.SetValue(o, v);
                 }
         }
 
-        static object Make(Type ft, string name, int depth)
+        static object Make(Type ft, string name, int depth, bool all)
         {
+            if (!all && (ft == typeof(string) || ft.IsValueType || typeof(Object).IsAssignableFrom(ft))) return null;
             if (ft == typeof(string)) return "";
             if (ft == typeof(Texture) || ft == typeof(Texture2D)) return new Texture2D(1, 1) { name = name };
             if (ft == typeof(Material)) return new Material(Shader.Find("Diffuse")) { name = name };
@@ -401,10 +440,11 @@ namespace UnityEngine.StandIn
             if (ft == typeof(GUISkin)) return new GUISkin { name = name };
             if (ft.IsArray && ft.GetArrayRank() == 1) return Array.CreateInstance(ft.GetElementType(), 0);
             if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>)) return Activator.CreateInstance(ft);
-            if (ft.IsClass && !ft.IsAbstract && !typeof(Object).IsAssignableFrom(ft) && ft.IsSerializable
-                && ft.Namespace == null && ft.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null)
+            if (ft.IsClass && !ft.IsAbstract && !typeof(Object).IsAssignableFrom(ft) && ft.IsSerializable && ft.Namespace == null)
             {
-                var v = Activator.CreateInstance(ft, true);
+                // as the serializer does: the parameterless constructor if there is one, else none
+                var v = ft.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null
+                    ? Activator.CreateInstance(ft, true) : System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(ft);
                 Fill(v, depth + 1);
                 return v;
             }
@@ -505,7 +545,7 @@ namespace UnityEngine
         public static void ExternalCall(string functionName, params object[] args)
         { Settings.Out.WriteLine("[ExternalCall] " + functionName + "(" + string.Join(", ", args.Select(a => "" + a)) + ")"); }
         public static void Quit() { Settings.Out.WriteLine("[Quit]"); Engine.QuitRequested = true; }
-        public static void LoadLevel(string name) { Engine.LoadLevel(name); }
+        public static void LoadLevel(string name) { Engine.RequestLevel(name); }
         public static AsyncOperation LoadLevelAdditiveAsync(string name) { return Engine.LoadLevelAsync(name); }
         public static bool CanStreamedLevelBeLoaded(string name) { return Engine.LevelExists(name) && GetStreamProgressForLevel(name) >= 1f; }
         // The web player streamed its levels in; here a level "streams" for two seconds from the start.

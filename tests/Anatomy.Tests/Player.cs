@@ -1,0 +1,43 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.StandIn;
+
+/// <summary>Starts the program as its start does, in the repository, with a fresh data folder.</summary>
+static class Player
+{
+    public static string Root
+    {
+        get
+        {
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "Anatomy.csproj"))) dir = dir.Parent;
+            return dir.FullName;
+        }
+    }
+
+    public static StringWriter Output = new StringWriter();
+
+    /// <summary>The start, then frames until the main level is up.</summary>
+    public static void StartMain(string data = null, int frames = 200)
+    {
+        Directory.SetCurrentDirectory(Root);
+        Settings.DataPath = data ?? Path.Combine(Path.GetTempPath(), "anatomy-test-" + Guid.NewGuid().ToString("N"));
+        Output = new StringWriter();
+        Settings.Out = Output;
+        Program.Start();
+        for (int i = 0; i < frames && Engine.LoadedLevel != "Brivirel"; i++) Engine.Step();
+        if (Engine.LoadedLevel == "Brivirel") StandInConsole.Frames(3);
+    }
+
+    public static string Run(string commands)
+    {
+        var output = new StringWriter();
+        foreach (var line in commands.Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0))
+            StandInConsole.Execute(line, output);
+        return output.ToString();
+    }
+
+    public static bool Shows(string text) { return GUI.LastFrame.Any(c => c.Text == text); }
+}
