@@ -201,7 +201,13 @@ public static class Program
 		Add<LoadMainGameObjects>(Make("LoadMainGameObjects"));
 		Add<rotate>(Make("rotate"));
 		Add<rotateINV>(Make("rotateINV"));
-		Add<dl>(Make("dl"));
+		// dl fades its own object; it stands out of the mouse's way
+		GameObject fading = Make("dl");
+		fading.layer = LayerMask.NameToLayer("Ignore Raycast");
+		fading.transform.position = new Vector3(0f, 5f, 0f);
+		Add<MeshRenderer>(fading);
+		Add<BoxCollider>(fading);
+		Add<dl>(fading);
 		Add<ColliderReplace>(Make("ColliderReplace"));
 		Add<Selected>(Make("Selected")).LABEL = lang;
 		GameObject parsers = Make("parsers");
