@@ -163,7 +163,7 @@ public static class Program
 			{ "Reproductive System", "reproductiveSystem" }, { "Digestive System", "digestiveSystem" }, { "Endocrine System", "endocrineSystem" } };
 		tracking.Systems = new objectData[9];
 		for (int i = 0; i < 9; i++)
-			tracking.Systems[i] = new objectData { name = systems[i, 0], tag = systems[i, 1], radius = 0.3f };
+			tracking.Systems[i] = new objectData { name = systems[i, 0], tag = systems[i, 1], radius = 3f };
 
 		Add<GUIMessage>(Make("GUIMessage"));
 		LoadSystemsScript loadSystems = Add<LoadSystemsScript>(Make("LoadSystems"));

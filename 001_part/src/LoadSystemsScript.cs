@@ -472,6 +472,13 @@ public class LoadSystemsScript : MonoBehaviour {
 			this.skeletalSystem ();
 
             this.muscularSystem();
+            this.urinarySystem();
+            this.reproductiveSystem();
+            this.digestiveSystem();
+            this.cirkulatorySystem();
+            this.nervousSystem();
+            this.respiratorySystem();
+            this.endocrineSystem();
 			
             GUI.EndGroup();
         }
@@ -486,6 +493,13 @@ public class LoadSystemsScript : MonoBehaviour {
 			this.skeletalSystemLabel ();
 
 			this.muscularSystemLabel ();
+			this.urinarySystemLabel ();
+			this.reproductiveSystemLabel ();
+			this.digestiveSystemLabel ();
+			this.cirkulatorySystemLabel ();
+			this.nervousSystemLabel ();
+			this.respiratorySystemLabel ();
+			this.endocrineSystemLabel ();
         }
     }
 

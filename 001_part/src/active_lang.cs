@@ -23,7 +23,8 @@ public class active_lang : MonoBehaviour
 
     public virtual void Start()
     {
-        LABEL.StartCoroutine("getFirstUpdate");
+        // Lang.Start has started getFirstUpdate: a second run beside it would save each language's
+        // file with the next language's text, as both share DINAMIC_UPDATE_CONTENT_FROM_WWW.
 
         if (System.IO.Directory.Exists(RuntimeServices.op_Addition(Application.persistentDataPath, "/ActiveEnglish")))
         {

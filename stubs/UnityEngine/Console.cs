@@ -109,6 +109,13 @@ namespace UnityEngine.StandIn
                     for (var p = t.parent; p != null && p != root.transform; p = p.parent) depth++;
                     var r = t.GetComponent<Renderer>();
                     string state = r == null ? "" : (r.enabled ? " shown" : " hidden") + " " + r.material.color;
+                    var cam = Camera.main;
+                    if (r != null && cam != null)
+                    {
+                        // where it is on the screen (GUI coordinates), for clickat
+                        var p = cam.WorldToScreenPoint(t.position);
+                        if (p.z > 0) state += " at " + p.x.ToString("F0") + "," + (Screen.height - p.y).ToString("F0");
+                    }
                     output.WriteLine(new string(' ', depth * 2) + t.name + " [" + t.tag + "]" + (t.gameObject.activeInHierarchy ? "" : " inactive") + state);
                 }
             string info = SceneInfo();

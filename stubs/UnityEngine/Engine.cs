@@ -177,6 +177,7 @@ namespace UnityEngine.StandIn
             public float until;
             public Coroutine handle = new Coroutine();
             public string name;
+            public int frame;
         }
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator e)
@@ -218,6 +219,7 @@ namespace UnityEngine.StandIn
                 var cur = e.Current;
                 if (cur is IEnumerator nested) { r.stack.Push(nested); continue; }
                 r.wait = cur;
+                r.frame = Frame;
                 if (cur is WaitForSeconds w) r.until = Time.time + w.seconds;
                 return;
             }
@@ -317,7 +319,7 @@ namespace UnityEngine.StandIn
             foreach (var r in routines.ToList())
             {
                 if (r.handle.done || r.owner.destroyed || !r.owner.gameObject.activeInHierarchy) { routines.Remove(r); r.handle.done = true; continue; }
-                if (Waiting(r)) continue;
+                if (r.frame == Frame || Waiting(r)) continue;
                 Step(r);
                 if (r.handle.done) routines.Remove(r);
             }
