@@ -189,6 +189,7 @@ public class GUIControl : MonoBehaviour {
 		NavigationControls.Init(GUIArea.GetWidth());
 		
 		MicroNavigationControls = CMicroNavigation.GetInstance();
+		MicroNavigationControls.Init(0, 0, 170, 200, "Micro Navigation", 30, 40);	//----< centred on 85,85 as its joystick expects >
 
 		ToolsControls.Init(NavigationControls.GetHeight(), NavigationControls.GetWidth(), NavigationControls.GetYPos(), GUIArea.GetHeight());
 		ToolsControls.tProgressTex = tProgressTexture;
@@ -335,6 +336,12 @@ public class GUIControl : MonoBehaviour {
 				if(bShowFullscreenTooltip)
 					GUI.Label(FullscreenTooltipLabel, tFullscreenTooltip);
 			}
+
+			//----< Slide button: hides the panel and shows the micro navigation, or the other way >
+			if(GUI.Button(SlideButton.GetRectangle(), tSlideButtonTexture))
+				Slide();
+			if(MicroNavigationControls.GetVisibility())
+				MicroNavigationControls.Draw();
 
 			RenderThreeButtons();
 			

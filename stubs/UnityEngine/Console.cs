@@ -77,9 +77,13 @@ namespace UnityEngine.StandIn
         public static DrawnControl Find(string text)
         {
             Func<DrawnControl, int> rank = c => c.Kind.StartsWith("button") || c.Kind.StartsWith("toggle") || c.Kind.StartsWith("repeat") || c.Kind.StartsWith("text") ? 0 : 1;
-            var controls = GUI.LastFrame.Where(c => c.Enabled).OrderBy(rank).ToList();
-            return controls.FirstOrDefault(c => c.Text == text) ?? controls.FirstOrDefault(c => c.Tooltip == text)
-                ?? controls.FirstOrDefault(c => c.Text != null && c.Text.Contains(text));
+            var controls = GUI.LastFrame.Where(c => c.Enabled).ToList();
+            foreach (var group in controls.GroupBy(rank).OrderBy(g => g.Key))
+            {
+                var found = group.FirstOrDefault(c => c.Text == text) ?? group.FirstOrDefault(c => c.Tooltip == text);
+                if (found != null) return found;
+            }
+            return controls.OrderBy(rank).FirstOrDefault(c => c.Text != null && c.Text.Contains(text));
         }
 
         public static void Click(float x, float y, int button)
