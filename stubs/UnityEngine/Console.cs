@@ -67,7 +67,9 @@ namespace UnityEngine.StandIn
             for (int i = 0; i < 300 && same < 10 && !Engine.QuitRequested; i++)
             {
                 Engine.Step();
-                string now = string.Join("\n", GUI.LastFrame.Select(c => c.ToString()));
+                var cam = Camera.main;
+                string now = string.Join("\n", GUI.LastFrame.Select(c => c.ToString()))
+                    + (cam == null ? "" : cam.transform.position.ToString() + cam.transform.rotation);
                 same = now == last && !Engine.Busy ? same + 1 : 0;
                 last = now;
             }

@@ -31,6 +31,32 @@ static class Player
         if (Engine.LoadedLevel == "Brivirel") StandInConsole.Frames(3);
     }
 
+    /// <summary>The start, with the first-run dialog answered (English, not shown again).</summary>
+    public static void StartReady()
+    {
+        StartMain();
+        Run("click English\nclick Dont show this dialog again");
+    }
+
+    public static MainCamera Camera { get { return GameObject.Find("MainCamera").GetComponent<MainCamera>(); } }
+    public static sceneControl Scene { get { return GameObject.Find("sceneControl2").GetComponent<sceneControl>(); } }
+
+    /// <summary>Where the main camera shows an object, in GUI coordinates, as "X Y".</summary>
+    public static string At(string name)
+    {
+        var p = UnityEngine.Camera.main.WorldToScreenPoint(GameObject.Find(name).transform.position);
+        return ((int)p.x) + " " + ((int)(Screen.height - p.y));
+    }
+
+    /// <summary>Holds the left button down on a point for some frames.</summary>
+    public static void Hold(float x, float y, int frames)
+    {
+        InputState.MoveTo(x, y); Engine.Step();
+        InputState.Press(0);
+        StandInConsole.Frames(frames);
+        InputState.Release(0); Engine.Step();
+    }
+
     public static string Run(string commands)
     {
         var output = new StringWriter();
