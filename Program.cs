@@ -96,6 +96,7 @@ public static class Program
 
 		GameObject scene = Make("sceneControl2", "sceneControl");
 		sceneControl control = Add<sceneControl>(scene);
+		control.START_TRANSFORM = root.transform;
 		control.inFreeware = true;
 		control.enableHighlighting = true;
 		control.inStandalone = Application.platform != RuntimePlatform.WindowsWebPlayer && Application.platform != RuntimePlatform.OSXWebPlayer;
