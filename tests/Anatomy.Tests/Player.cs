@@ -26,6 +26,9 @@ static class Player
         Settings.DataPath = data ?? Path.Combine(Path.GetTempPath(), "anatomy-test-" + Guid.NewGuid().ToString("N"));
         Output = new StringWriter();
         Settings.Out = Output;
+        // a fresh process: the scripts' singletons (CHierarchyPanelControl.GetInstance, ...) anew
+        foreach (var type in typeof(Program).Assembly.GetTypes())
+            if (type.TypeInitializer != null && !type.ContainsGenericParameters) type.TypeInitializer.Invoke(null, null);
         Program.Start();
         for (int i = 0; i < frames && Engine.LoadedLevel != "Brivirel"; i++) Engine.Step();
         if (Engine.LoadedLevel == "Brivirel") StandInConsole.Frames(3);
