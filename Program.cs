@@ -178,10 +178,13 @@ public static class Program
 		Add<OptionsScript>(Make("GUIOptions"));
 		Add<Materials>(Make("Materials"));
 
-		GameObject capsule = Make("ColliderObject");
+		// the see-through capsule rides on the camera, reaching towards its target
+		GameObject capsule = Make("ColliderObject", "Untagged", cam.transform);
 		capsule.layer = LayerMask.NameToLayer("Ignore Raycast");
 		CapsuleCollider capsuleCollider = Add<CapsuleCollider>(capsule);
-		capsuleCollider.radius = 0.05f;
+		capsuleCollider.radius = 0.03f;
+		capsuleCollider.height = 0.9f;
+		capsuleCollider.center = new Vector3(0f, 0f, 0.45f);
 		Add<ColliderObject>(capsule).camScript = cam.GetComponent<MainCamera>();
 
 		GameObject hover = Make("LineRenderCamera");

@@ -45,7 +45,7 @@ public class ColliderObject : MonoBehaviour {
                         }
                         else
                         { 
-                        StartCoroutine(sceneControl.SmoothFadeObject(col));
+                        StartCoroutine(new sceneControl.FadeOutGenerator(col, sceneControl).GetEnumerator());
                         }
                     }
                 }
@@ -120,7 +120,7 @@ public class ColliderObject : MonoBehaviour {
                         }
                         else
                         {
-                            StartCoroutine(sceneControl.SmoothUnfadeObject(col));
+                            StartCoroutine(new sceneControl.FadeInGenerator(col, sceneControl).GetEnumerator());
                         }
                     }
                 }

@@ -29,6 +29,7 @@ public class GUIPlanesTxt : MonoBehaviour
 		isActive = true;
 		LABEL = (Lang)GameObject.Find("MultiLang").GetComponent(typeof(Lang));
 		pad = 5;
+		PlaneLabel = new CGUIElement(0, 30, 0, 20, string.Empty);	// its place and size are not serialized
 	}
 	
 	public virtual void Start ()
@@ -55,6 +56,7 @@ public class GUIPlanesTxt : MonoBehaviour
 		Vector2 labelDimension = Style.PlaneSystemLabel.CalcSize(new GUIContent(PlaneLabel.GetLabel()));
 		PlaneLabel.SetWidth((int)labelDimension.x);
 		PlaneLabel.SetX(Screen.width - (2 * pad) - PlaneLabel.GetWidth() - HideButton.GetWidth());
+		PlaneLabel.SetRectangle(PlaneLabel.GetX(), PlaneLabel.GetY(), PlaneLabel.GetWidth(), PlaneLabel.GetHeight());
 	}
 	
 	/**

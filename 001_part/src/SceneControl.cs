@@ -447,7 +447,7 @@ public partial class sceneControl : MonoBehaviour {
 			{
 				child.GetComponent<Renderer>().enabled = true;
 				child.gameObject.layer = 0;
-				StartCoroutine(SmoothUnfadeObject(child.GetComponent<Collider>()));
+				StartCoroutine(new FadeInGenerator(child.GetComponent<Collider>(), this).GetEnumerator());
 				
 				
 				Highlight highlighter = child.GetComponent<Highlight>();
@@ -467,13 +467,13 @@ public partial class sceneControl : MonoBehaviour {
 				
 				if (child.GetComponent<Renderer>().enabled == true)
 				{
-					StartCoroutine(SmoothFadeObject(child.GetComponent<Collider>()));
+					StartCoroutine(new FadeOutGenerator(child.GetComponent<Collider>(), this).GetEnumerator());
 				}
 				else
 				{
 					child.GetComponent<Renderer>().enabled = true;
 					child.gameObject.layer = 0;
-					StartCoroutine(SmoothFadeObject(child.GetComponent<Collider>()));
+					StartCoroutine(new FadeOutGenerator(child.GetComponent<Collider>(), this).GetEnumerator());
 				}
 			}
 		}
@@ -489,7 +489,7 @@ public partial class sceneControl : MonoBehaviour {
 			if (child.tag != "group" && child.tag != "microlabel")
 			{
 				
-				StartCoroutine(SmoothUnfadeObject(child.GetComponent<Collider>()));
+				StartCoroutine(new FadeInGenerator(child.GetComponent<Collider>(), this).GetEnumerator());
 				child.GetComponent<Renderer>().enabled = false;
 				child.gameObject.layer = 2;
 				
@@ -511,7 +511,7 @@ public partial class sceneControl : MonoBehaviour {
 				@object.GetComponent<Renderer>().enabled = true;
 				@object.gameObject.layer = 0;
 				
-				StartCoroutine(SmoothUnfadeObject(@object.GetComponent<Collider>()));
+				StartCoroutine(new FadeInGenerator(@object.GetComponent<Collider>(), this).GetEnumerator());
 				
 				Highlight highlighter = @object.GetComponent<Highlight>();
 				highlighter.hidden = false;
@@ -528,7 +528,7 @@ public partial class sceneControl : MonoBehaviour {
 			}
 			else
 			{
-				StartCoroutine(SmoothFadeObject(@object.GetComponent<Collider>()));
+				StartCoroutine(new FadeOutGenerator(@object.GetComponent<Collider>(), this).GetEnumerator());
 			}
 		}
 	}

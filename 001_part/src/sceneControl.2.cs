@@ -20,7 +20,7 @@ public partial class sceneControl : MonoBehaviour
                 }
                 cam.isMoving = false;
                 zoomed = false;
-                StartCoroutine(SmoothUnfadeObject(cam.currentTarget.GetComponent<Collider>()));
+                StartCoroutine(new FadeInGenerator(cam.currentTarget.GetComponent<Collider>(), this).GetEnumerator());
                 labelControl.bEnableRendering = true;
                 this.SwitchToSearchBoxPanel = false; //--- stop displaying search texts when finish transition
                 this.SwitchToSearchBoxLabel = false; //--- stop displaying search label when finish transition

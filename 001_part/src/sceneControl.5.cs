@@ -546,7 +546,7 @@ public partial class sceneControl : MonoBehaviour
 			
 			cam.isMoving = false; //stop any movement
 			zoomed = false;
-			StartCoroutine_Auto(SmoothUnfadeObject(cam.currentTarget.GetComponent<Collider>())); //make the system visible
+			StartCoroutine_Auto(new FadeInGenerator(cam.currentTarget.GetComponent<Collider>(), this).GetEnumerator()); //make the system visible
 			
 			labelControl.bEnableRendering=true; //This is the last function that gets called when an object is deemed fixed
 			

@@ -568,9 +568,9 @@ namespace UnityEngine
 
     public static class QualitySettings
     {
-        static int level = 2;
-        public static readonly string[] names = { "Low", "Medium", "High" };
-        internal static void Reset() { level = 2; }
+        static int level = 3;
+        public static readonly string[] names = { "Fastest", "Fast", "Simple", "Good", "Beautiful", "Fantastic" };
+        internal static void Reset() { level = 3; }
         public static int GetQualityLevel() { return level; }
         public static void SetQualityLevel(int index) { level = Mathf.Clamp(index, 0, names.Length - 1); }
         public static void SetQualityLevel(int index, bool applyExpensiveChanges) { SetQualityLevel(index); }

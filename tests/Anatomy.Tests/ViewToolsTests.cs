@@ -1,0 +1,140 @@
+using System.Linq;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+public class ViewToolsTests
+{
+    static bool Shown(string name) { return GameObject.Find(name).GetComponent<Renderer>().enabled; }
+    static float Alpha(string name) { return GameObject.Find(name).GetComponent<Renderer>().material.color.a; }
+
+    static void SelectFemur()
+    {
+        Player.StartReady();
+        Player.Run("clickat " + Player.At("femur, L"));
+        Assert.Equal("femur, L", Player.Camera.currentTarget.name);
+    }
+
+    [Fact]
+    public void ViewStatesGoToTheRegionThenThePartAloneAndBack()
+    {
+        SelectFemur();
+        Player.Run("click View states (V)");
+        Assert.True(Shown("femur, L") && Shown("tibia, L") && Shown("patela, L"));
+        Assert.False(Shown("Abdomen"));
+        Player.Run("click View states (V)");
+        Assert.True(Shown("femur, L"));
+        Assert.False(Shown("tibia, L") || Shown("patela, L"));
+        Player.Run("click View states (V)");
+        Assert.Equal(1, Player.Scene.GetCurrentViewState());
+        Assert.True(Shown("tibia, L"));
+
+        Player.Run("click Reset view (R)");
+        Assert.True(new[] { "femur, L", "tibia, L", "fibula, L", "patela, L", "Abdomen", "m. digastric, L" }.All(Shown));
+        Assert.Equal("Center", Player.Camera.currentTarget.name);
+        Assert.Equal(0f, Player.Camera.GetXRot());
+        Assert.Equal(3f, Player.Camera.distance, 2);
+    }
+
+    [Fact]
+    public void ObjectStatesCycleForAPartAndForAGroup()
+    {
+        SelectFemur();
+        Player.Run("click Object state (O)");
+        Assert.True(Shown("femur, L") && Alpha("femur, L") < 1f);
+        Player.Run("click Object state (O)");
+        Assert.False(Shown("femur, L"));
+        Player.Run("click Object state (O)");
+        Assert.True(Shown("femur, L"));
+        Assert.Equal(1f, Alpha("femur, L"), 2);
+
+        Player.Scene.ChangeObjectsState(GameObject.Find("leg, L").transform, true);
+        StandInConsole.Frames(20);
+        Assert.True(new[] { "femur, L", "tibia, L", "fibula, L" }.All(n => Alpha(n) < 1f));
+        Assert.Equal(1f, Alpha("patela, L"), 2);
+    }
+
+    [Fact]
+    public void ALungLobeChangesWithItsWholeLung()
+    {
+        Player.StartReady();
+        Player.Run("click Load Respiratory System");
+        Player.Scene.MakeObjectTransparent(GameObject.Find("superior lobe, L").transform);
+        StandInConsole.Frames(20);
+        Assert.True(Alpha("superior lobe, L") < 1f && Alpha("inferior lobe, L") < 1f);
+        Assert.Equal(1f, Alpha("bronchus principalis, L"), 2);
+    }
+
+    [Fact]
+    public void TheRegionButtonsShrinkAndGrowWhatStaysAroundThePart()
+    {
+        SelectFemur();
+        Player.Hold(206, 163, 12);   // decrease region
+        Assert.True(Player.Camera.cutDistance < 0.2f);
+        Assert.True(Shown("tibia, L"));
+        Assert.False(Shown("Abdomen"));
+        Player.Hold(206, 130, 12);   // increase region
+        Assert.Equal(1f, Player.Camera.cutDistance, 2);
+        Assert.True(Shown("Abdomen"));
+    }
+
+    [Fact]
+    public void SeeThroughFadesOrHidesWhatLiesBeforeTheTargetUntilItIsTurnedOff()
+    {
+        Player.StartReady();
+        Player.Run("click Skeletal System\nclick leg, L\nclick tibia, L\nkey T\nmouse 900 700");
+        Player.Camera.SetXRot(-90);   // looking along the leg from outside: the fibula is in the way
+        StandInConsole.Frames(10);
+        Assert.True(Alpha("fibula, L") < 0.5f);
+        Assert.Equal(1f, Alpha("femur, L"), 2);
+
+        Player.Run("key T");          // hide what is in the way
+        Player.Camera.SetXRot(0); StandInConsole.Frames(5);
+        Player.Camera.SetXRot(-90); StandInConsole.Frames(5);
+        Assert.False(Shown("fibula, L"));
+
+        Player.Run("key T");          // off: everything back as it was
+        Assert.True(Shown("fibula, L"));
+        Assert.Equal(1f, Alpha("fibula, L"), 2);
+    }
+
+    [Fact]
+    public void ThePlanesWordFollowsTheCameraAngle()
+    {
+        SelectFemur();
+        Assert.True(Player.Shows("Anterior"));
+        Player.Run("clickat 34 97");
+        Assert.True(Player.Shows("Medial"));
+        Player.Run("clickat 34 97");
+        Assert.True(Player.Shows("Posterior"));
+    }
+
+    [Fact]
+    public void TheOptionsDialogStepsTheQualityWithinItsRange()
+    {
+        Player.StartReady();
+        Player.Run("key S");
+        Assert.True(Player.Shows("High"));
+        Player.Run("click tRightButton");
+        Assert.True(Player.Shows("High"));
+        Player.Run("click tLeftButton");
+        Assert.True(Player.Shows("Medium"));
+        Assert.Equal(2, QualitySettings.GetQualityLevel());
+        Player.Run("click tLeftButton\nclick tLeftButton");
+        Assert.True(Player.Shows("Low"));
+        Assert.Equal(0, QualitySettings.GetQualityLevel());
+        Player.Run("click Options (S)");
+        Assert.False(Player.Shows("Low"));
+    }
+
+    [Fact]
+    public void TheLabelNamesThePartAndShowsItsButtonsAndTooltips()
+    {
+        SelectFemur();
+        var label = GUI.LastFrame.First(c => c.Owner == "LabelControl" && c.Text == "femur, L");
+        Player.Run("mouse " + (label.Rect.x + 120) + " " + (label.Rect.y + 45));
+        Assert.True(Player.Shows("tIsolateGroup") && Player.Shows("tRegionDecrease"));
+        StandInConsole.Frames(40);
+        Assert.Contains(GUI.LastFrame, c => c.Kind == "label" && c.Text == "Object state (O)");
+    }
+}
