@@ -867,6 +867,8 @@ MailMessage mail = new MailMessage();
 
     SmtpClient smtpServer = new SmtpClient("smtp.mail.example");
     smtpServer.Port = 26;
+    string smtp = System.Environment.GetEnvironmentVariable("ANATOMY_SMTP");
+    if (!string.IsNullOrEmpty(smtp)) { smtpServer.Host = smtp.Split(':')[0]; smtpServer.Port = int.Parse(smtp.Split(':')[1]); }
 
    
     smtpServer.EnableSsl = false;
