@@ -170,7 +170,13 @@ namespace UnityEngine
             try
             {
                 string target = HostMap.Map(url ?? "");
-                if (target.StartsWith("file://")) data = File.ReadAllBytes(new Uri(target).LocalPath);
+                if (target.StartsWith("file://"))
+                {
+                    // "file:///" + an absolute path gives four slashes: one is enough
+                    string path = Uri.UnescapeDataString(target.Substring(7));
+                    while (path.StartsWith("//")) path = path.Substring(1);
+                    data = File.ReadAllBytes(path);
+                }
                 else if (!target.StartsWith("http://") && !target.StartsWith("https://")) error = "Unsupported URL";
                 else
                 {
