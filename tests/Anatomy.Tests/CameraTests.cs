@@ -12,6 +12,14 @@ public class CameraTests
         Assert.Equal(50f, Player.Camera.GetXRot(), 1);
         Player.Run("scroll 2");
         Assert.Equal(2.4f, Player.Camera.distance, 2);
+        Player.Run("drag 600 400 500 300 1");   // the right button pans
+        Assert.NotEqual(Vector3.zero, Player.Camera.GetMover().position);
+        Player.Run("key R");
+
+        Player.Run("mouse " + Player.At("tibia, L"));   // hovering highlights, leaving restores
+        Assert.True(GameObject.Find("tibia, L").GetComponent<Highlight>().highlighted);
+        Player.Run("mouse 900 700");
+        Assert.False(GameObject.Find("tibia, L").GetComponent<Highlight>().highlighted);
 
         Player.Run("clickat " + Player.At("femur, L"));
         Assert.Equal("femur, L", Player.Camera.currentTarget.name);
