@@ -20,9 +20,13 @@ static class ContentServer
         return p;
     }
 
+    /// <summary>Set by Use, for the next start only: other starts find no server.</summary>
+    public static bool Armed;
+
     /// <summary>Points the program at the server (or at a port where nothing answers) for the next start.</summary>
     public static void Use(bool up = true)
     {
+        Armed = true;
         if (up && server == null)
         {
             port = FreePort();

@@ -92,11 +92,13 @@ public class ContentTests
 
         // the same version at the next start: the caches stay
         File.WriteAllText(Data("extra_data/kept.xml"), "<kept/>");
+        ContentServer.Use();
         Player.StartMain(Settings.DataPath);
         Player.Run("click English\nclick OK");
         Assert.True(File.Exists(Data("extra_data/kept.xml")));
         // another version: they are cleared
         File.WriteAllText(Data("webversion.txt"), "content-0");
+        ContentServer.Use();
         Player.StartMain(Settings.DataPath);
         Player.Run("click English\nclick OK");
         Assert.False(File.Exists(Data("extra_data/kept.xml")));

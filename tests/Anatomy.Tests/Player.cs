@@ -23,6 +23,8 @@ static class Player
     public static void StartMain(string data = null, int frames = 200)
     {
         Directory.SetCurrentDirectory(Root);
+        if (!ContentServer.Armed) ContentServer.Use(up: false);
+        ContentServer.Armed = false;
         Settings.DataPath = data ?? Path.Combine(Path.GetTempPath(), "anatomy-test-" + Guid.NewGuid().ToString("N"));
         Output = new StringWriter();
         Settings.Out = Output;
