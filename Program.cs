@@ -120,7 +120,9 @@ public static class Program
 		Add<DECODER_CARDIOVASCULAR__>(cam); Add<DECODER_UNINARY__>(cam); Add<DECODER_REPRODUCTIVE__>(cam); Add<DECODER_DIGESTIVE__>(cam);
 		Add<DECODER_ENDOCRINE__>(cam);
 
-		Add<ProtectionSystemScript>(scene);
+		// the app's name and domains that the scene held are not known: no page matches them
+		ProtectionSystemScript protection = Add<ProtectionSystemScript>(scene);
+		protection.appName = protection.absoluteDomainName = protection.relativeDomainName = null;
 		Add<AppParametersScript>(scene);
 
 		Add<GUIStyles>(Make("GUIStyles"));
@@ -140,6 +142,7 @@ public static class Program
 		SkinTest skin = Add<SkinTest>(menu);
 		skin.SC = scene;
 		skin.LABEL = lang;
+		skin.rowSize = new Vector2(380f, 10f); // the touch list's rows
 
 		webconnector web = Add<webconnector>(net);
 		web.SERVER_ADDRESS = ServerAddress;
@@ -194,7 +197,9 @@ public static class Program
 		Add<Camera>(label);
 		Add<RenderLabel>(label);
 
-		Add<GUIBanner>(Make("GUIBanner"));
+		GUIBanner banner = Add<GUIBanner>(Make("GUIBanner"));
+		banner.showBanner = true;
+		banner.BannerAppearTime = 10;
 		Add<FPS>(Make("FPS"));
 		Add<Debug>(Make("Debug"));
 		Add<LineRender>(Make("LineRender"));

@@ -49,6 +49,7 @@ public class parser_circular : MonoBehaviour, IEvaluationDomainProvider
 			scope.just_local = null;
 			scope.parser_local = parser_1[parser_i].ToString();
 			scope.parser_local_1 = parser_1[parser_i].ToString();
+			scope.parser_local_1 = scope.parser_local_1.Replace(" (UnityEngine.Transform)",string.Empty);
 			
 			scope.parser_local = scope.parser_local.Replace(" (UnityEngine.Transform)",string.Empty);
 			scope.parser_local = scope.parser_local.Replace(" ","_");
