@@ -1,6 +1,6 @@
 /*
  * The start: the host's part, as Unity would do it from the scenes. It builds the splash scene,
- * registers the builder of the main level "Brivirel" (every object that the scripts look up, their
+ * registers the builder of the main level that the splash loads (every object that the scripts look up, their
  * components and the Inspector values the code needs), then hands the screen, mouse and keyboard
  * to the stand-in console: commands from standard input, or from the file named on the command line.
  */

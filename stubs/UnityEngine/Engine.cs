@@ -52,7 +52,7 @@ namespace UnityEngine.StandIn
             pendingLoads.Clear(); touching.Clear(); levelBuilders.Clear(); hovered = null; pendingLevel = null; deferred = null;
             Frame = 0; QuitRequested = false; LoadedLevel = "";
             Time.time = 0; Time.frameCount = 0;
-            InputState.Reset(); GUI.ResetState(); QualitySettings.Reset();
+            InputState.Reset(); GUI.ResetState(); QualitySettings.Reset(); Screen.SetResolution(1024, 768, false);
         }
 
         internal static void Register(GameObject go) { objects.Add(go); }
