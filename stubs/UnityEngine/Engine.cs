@@ -78,8 +78,6 @@ namespace UnityEngine.StandIn
         /// <summary>Roots of the scene (objects without a parent), in creation order.</summary>
         public static IEnumerable<GameObject> Roots() { return AllObjects().Where(g => g.transform.parent == null); }
 
-        internal static void Reparented(GameObject go) { }
-
         // ---- components -------------------------------------------------------------------------
 
         /// <summary>Adds a component as a scene load does: public fields the Inspector would fill are filled.</summary>
@@ -189,11 +187,6 @@ namespace UnityEngine.StandIn
             return r.handle;
         }
 
-        internal static void StopCoroutines(MonoBehaviour owner, string name)
-        {
-            foreach (var r in routines.Where(r => r.owner == owner && (name == null || r.name.Contains("<" + name + ">") || r.name.Contains(name))).ToList())
-            { r.handle.done = true; routines.Remove(r); }
-        }
 
         static bool Waiting(Routine r)
         {
@@ -232,10 +225,6 @@ namespace UnityEngine.StandIn
 
         internal static void AddInvoke(MonoBehaviour mb, string method, float time, float repeat)
         { invokes.Add(new Invocation { owner = mb, method = method, at = Time.time + time, repeat = repeat }); }
-        internal static void CancelInvoke(MonoBehaviour mb, string method)
-        { invokes.RemoveAll(i => i.owner == mb && (method == null || i.method == method)); }
-        internal static bool IsInvoking(MonoBehaviour mb, string method)
-        { return invokes.Any(i => i.owner == mb && i.method == method); }
 
         // ---- levels -----------------------------------------------------------------------------
 
@@ -552,7 +541,6 @@ namespace UnityEngine
         public static bool CanStreamedLevelBeLoaded(string name) { return Engine.LevelExists(name) && GetStreamProgressForLevel(name) >= 1f; }
         // The web player streamed its levels in; here a level "streams" for two seconds from the start.
         public static float GetStreamProgressForLevel(string name) { return Engine.LevelExists(name) ? Math.Min(1f, Time.time / 2f) : 0f; }
-        public static string loadedLevelName { get { return Engine.LoadedLevel; } }
     }
 
     public struct Resolution { public int width, height, refreshRate; }
@@ -585,15 +573,12 @@ namespace UnityEngine
 
     public static class GL
     {
-        public const int LINES = 1, QUADS = 7;
+        public const int LINES = 1;
         public static void Begin(int mode) { }
         public static void End() { }
         public static void Vertex3(float x, float y, float z) { }
         public static void Vertex(Vector3 v) { }
         public static void Color(Color c) { }
-        public static void PushMatrix() { }
-        public static void PopMatrix() { }
-        public static void LoadOrtho() { }
     }
 
     public static class Physics

@@ -114,8 +114,6 @@ namespace UnityEngine
         public static bool GetMouseButtonUp(int b) { return InputState.released[b]; }
         public static bool GetKeyDown(KeyCode k) { return InputState.keysPressed.Contains(k); }
         public static bool GetKey(KeyCode k) { return InputState.keysPressed.Contains(k) || InputState.keysHeld.Contains(k); }
-        public static bool GetKeyUp(KeyCode k) { return false; }
-        public static bool anyKeyDown { get { return InputState.keysPressed.Count > 0 || InputState.pressed.Any(p => p); } }
         public static float GetAxis(string axis)
         {
             switch (axis)
@@ -130,7 +128,6 @@ namespace UnityEngine
         }
         public static Touch[] touches { get { return InputState.Touches; } }
         public static int touchCount { get { return InputState.Touches.Length; } }
-        public static Touch GetTouch(int i) { return InputState.Touches[i]; }
     }
 
     public enum EventType { MouseDown = 0, MouseUp = 1, MouseMove = 2, MouseDrag = 3, KeyDown = 4, KeyUp = 5, ScrollWheel = 6, Repaint = 7, Layout = 8, Used = 12 }

@@ -88,12 +88,10 @@ namespace UnityEngine
         public Component GetComponent(Type t) { return components.FirstOrDefault(c => !c.destroyed && t.IsInstanceOfType(c)); }
         public T GetComponent<T>() where T : class { return components.FirstOrDefault(c => !c.destroyed && c is T) as T; }
         public Component GetComponent(string type) { return components.FirstOrDefault(c => !c.destroyed && c.GetType().Name == type); }
-        public Component[] GetComponents(Type t) { return components.Where(c => !c.destroyed && t.IsInstanceOfType(c)).ToArray(); }
         public Component[] GetComponentsInChildren(Type t) { return transform.GetComponentsInChildren(t); }
         public T[] GetComponentsInChildren<T>() where T : class { return transform.GetComponentsInChildren<T>(); }
         public Renderer renderer { get { return GetComponent<Renderer>(); } }
         public Collider collider { get { return GetComponent<Collider>(); } }
-        public void SendMessage(string method) { foreach (var c in components.OfType<MonoBehaviour>().ToArray()) Engine.Call(c, method); }
 
         public static GameObject Find(string name) { return Engine.Find(name); }
         public static GameObject FindWithTag(string tag) { return Engine.AllObjects().FirstOrDefault(g => g.tag == tag && g.activeInHierarchy); }
@@ -120,7 +118,6 @@ namespace UnityEngine
         public Component GetComponent(Type t) { return gameObject.GetComponent(t); }
         public T GetComponent<T>() where T : class { return gameObject.GetComponent<T>(); }
         public Component GetComponent(string type) { return gameObject.GetComponent(type); }
-        public Component[] GetComponents(Type t) { return gameObject.GetComponents(t); }
         public Component[] GetComponentsInChildren(Type t) { return GetComponentsInChildren(t, false); }
         public Component[] GetComponentsInChildren(Type t, bool includeInactive)
         {
@@ -133,7 +130,6 @@ namespace UnityEngine
         public Collider collider { get { return GetComponent<Collider>(); } }
         public Camera camera { get { return GetComponent<Camera>(); } }
         public bool CompareTag(string t) { return gameObject.tag == t; }
-        public void SendMessage(string method) { gameObject.SendMessage(method); }
     }
 
     public class Transform : Component, IEnumerable
@@ -155,7 +151,6 @@ namespace UnityEngine
             if (parentT != null) parentT.children.Remove(this);
             parentT = p;
             if (p != null) p.children.Add(this);
-            Engine.Reparented(gameObject);
             if (worldPositionStays) { position = pos; rotation = rot; }
         }
         public Transform root { get { var t = this; while (t.parentT != null) t = t.parentT; return t; } }
@@ -172,7 +167,6 @@ namespace UnityEngine
             }
             return t;
         }
-        public Transform FindChild(string n) { return Find(n); }
         internal IEnumerable<Transform> Walk()
         {
             yield return this;
@@ -208,14 +202,6 @@ namespace UnityEngine
         public void Rotate(Vector3 euler) { localRotation = localRotation * Quaternion.Euler(euler); }
         public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
         public void Rotate(Vector3 axis, float angle) { localRotation = localRotation * Quaternion.AngleAxis(angle, axis); }
-        public void LookAt(Vector3 target)
-        {
-            Vector3 f = (target - position).normalized;
-            if (f.sqrMagnitude < 1e-10f) return;
-            float pitch = -Mathf.Asin(Mathf.Clamp(f.y, -1, 1)) * Mathf.Rad2Deg, yaw = Mathf.Atan2(f.x, f.z) * Mathf.Rad2Deg;
-            rotation = Quaternion.Euler(pitch, yaw, 0);
-        }
-        public void LookAt(Transform t) { LookAt(t.position); }
     }
 
     public class Behaviour : Component
@@ -240,17 +226,9 @@ namespace UnityEngine
             var routine = result as IEnumerator ?? (result as IEnumerable)?.GetEnumerator();
             return routine == null ? new Coroutine { done = true } : StartCoroutine(routine);
         }
-        public void StopCoroutine(string method) { Engine.StopCoroutines(this, method); }
-        public void StopAllCoroutines() { Engine.StopCoroutines(this, null); }
         public void Invoke(string method, float time) { Engine.AddInvoke(this, method, time, -1); }
         public void InvokeRepeating(string method, float time, float repeatRate) { Engine.AddInvoke(this, method, time, repeatRate); }
-        public void CancelInvoke() { Engine.CancelInvoke(this, null); }
-        public void CancelInvoke(string method) { Engine.CancelInvoke(this, method); }
-        public bool IsInvoking(string method) { return Engine.IsInvoking(this, method); }
-        public static void print(object message) { Debug.Log(message); }
     }
-
-    public enum CameraClearFlags { Skybox = 1, Color = 2, Depth = 3, Nothing = 4 }
 
     public class Camera : Behaviour
     {
@@ -258,9 +236,6 @@ namespace UnityEngine
         public float nearClipPlane { get; set; } = 0.3f;
         public float farClipPlane { get; set; } = 1000f;
         public float depth { get; set; }
-        public int cullingMask { get; set; } = -1;
-        public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
-        public Color backgroundColor { get; set; }
         public static Camera main
         {
             get
@@ -332,7 +307,6 @@ namespace UnityEngine
         public Material material { get { return mats.Length > 0 ? mats[0] : null; } set { mats = new[] { value }; } }
         public Material sharedMaterial { get { return material; } set { material = value; } }
         public Material[] materials { get { return mats; } set { mats = value ?? new Material[0]; } }
-        public Material[] sharedMaterials { get { return mats; } set { materials = value; } }
         // A unit box scaled by the transform: the placeholder art's size.
         public Bounds bounds { get { return new Bounds(transform.position, Abs(transform.lossyScale)); } }
         internal static Vector3 Abs(Vector3 v) { return new Vector3(Math.Abs(v.x), Math.Abs(v.y), Math.Abs(v.z)); }
@@ -392,11 +366,6 @@ namespace UnityEngine
         public Mesh sharedMesh { get; set; }
         public bool convex { get; set; }
     }
-    public class Rigidbody : Component
-    {
-        public bool isKinematic { get; set; }
-        public bool useGravity { get; set; } = true;
-    }
 
     public class Texture : Object
     {
@@ -406,12 +375,9 @@ namespace UnityEngine
 
     public class Texture2D : Texture
     {
-        Color[] pixels;
         public byte[] data;
-        public Texture2D(int width, int height) { this.width = width; this.height = height; pixels = new Color[Math.Max(0, width * height)]; }
+        public Texture2D(int width, int height) { this.width = width; this.height = height; }
         public Texture2D(int width, int height, TextureFormat format, bool mipmap) : this(width, height) { }
-        public void SetPixel(int x, int y, Color c) { if (x >= 0 && y >= 0 && x < width && y < height) pixels[y * width + x] = c; }
-        public Color GetPixel(int x, int y) { return x >= 0 && y >= 0 && x < width && y < height ? pixels[y * width + x] : Color.clear; }
         public void Apply() { }
         public void ReadPixels(Rect source, int destX, int destY) { }
         // Reads the size of a PNG or JPEG; the pixels themselves are not decoded (there is no renderer).
@@ -419,7 +385,7 @@ namespace UnityEngine
         {
             int w, h;
             if (!ImageSize(bytes, out w, out h)) return false;
-            width = w; height = h; data = bytes; pixels = new Color[0];
+            width = w; height = h; data = bytes;
             return true;
         }
         internal static bool ImageSize(byte[] b, out int w, out int h)
@@ -471,7 +437,6 @@ namespace UnityEngine
 
     public class AssetBundle : Object
     {
-        public Object mainAsset { get; set; }
         public void Unload(bool unloadAllLoadedObjects) { }
     }
 }
