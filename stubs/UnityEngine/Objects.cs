@@ -375,7 +375,6 @@ namespace UnityEngine
 
     public class Texture2D : Texture
     {
-        public byte[] data;
         public Texture2D(int width, int height) { this.width = width; this.height = height; }
         public Texture2D(int width, int height, TextureFormat format, bool mipmap) : this(width, height) { }
         public void Apply() { }
@@ -385,7 +384,7 @@ namespace UnityEngine
         {
             int w, h;
             if (!ImageSize(bytes, out w, out h)) return false;
-            width = w; height = h; data = bytes;
+            width = w; height = h;
             return true;
         }
         internal static bool ImageSize(byte[] b, out int w, out int h)
