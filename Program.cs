@@ -146,7 +146,6 @@ public static class Program
 
 		webconnector web = Add<webconnector>(net);
 		web.SERVER_ADDRESS = ServerAddress;
-		web.USER_NAME = Setting("ANATOMY_USER", "User");
 		foreach (Type extra in new[] {
 			typeof(public_extra_data_Skeletal), typeof(public_extra_data_Muscular_up), typeof(public_extra_data_Muscular_low),
 			typeof(public_extra_data_Nervous), typeof(public_extra_data_NervousPeri), typeof(public_extra_data_Respiratory),

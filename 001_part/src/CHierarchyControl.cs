@@ -181,7 +181,7 @@ public class CHierarchyControl
 
                     if (!bSearchMode && cam.currentTarget.name != "Center" && bNormalMode)
                     {
-                        if (!isInitializationDone && !RuntimeServices.EqualityOperator(cam.currentTarget.name, "Center"))
+                        if (!isInitializationDone && !RuntimeServices.EqualityOperator(cam.currentTarget, "Center"))
                         {
 
                             selection = cam.currentTarget;

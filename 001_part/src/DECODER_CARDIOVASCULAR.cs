@@ -48,7 +48,6 @@ using System.IO;
 				NET_.GetComponent<public_extra_data_Cardiovascular2>().REFRESH_CURRENT_DATA = "0";
 			}
 		}
-	
 		// The part's name and description from its Lang key (parser_circular's derivation), from
 		// either of the two circulatory texts.
 		public virtual void DECODER_LANG() {
@@ -60,4 +59,4 @@ using System.IO;
 			if (!LangKey.Show(COM_, MENU, "Circulatory_system_ONE_" + key, NET_.GetComponent<public_extra_data_Cardiovascular>(), "GET_EXTRA_DATA_cardiovascular"))
 				LangKey.Show(COM_, MENU, "Cardiovascular_Two_" + key, NET_.GetComponent<public_extra_data_Cardiovascular2>(), "GET_EXTRA_DATA_cardiovascular2");
 		}
-}
+	}
