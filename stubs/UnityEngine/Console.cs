@@ -114,7 +114,7 @@ namespace UnityEngine.StandIn
                     int depth = 0;
                     for (var p = t.parent; p != null && p != root.transform; p = p.parent) depth++;
                     var r = t.GetComponent<Renderer>();
-                    string state = r == null ? "" : (r.enabled ? " shown" : " hidden") + " " + r.material.color;
+                    string state = r == null ? "" : (r.enabled ? " shown" : " hidden") + " " + r.sharedMaterial.color;
                     var cam = Camera.main;
                     if (r != null && cam != null)
                     {

@@ -303,10 +303,15 @@ namespace UnityEngine
     public class Renderer : Component
     {
         Material[] mats = { new Material(Shader.Find("Diffuse")) { name = "Default-Material" } };
+        bool own; // the renderer's own copies: made on the first read of material(s) after they are set
         public bool enabled { get; set; } = true;
-        public Material material { get { return mats.Length > 0 ? mats[0] : null; } set { mats = new[] { value }; } }
-        public Material sharedMaterial { get { return material; } set { material = value; } }
-        public Material[] materials { get { return mats; } set { mats = value ?? new Material[0]; } }
+        public Material material { get { return materials.Length > 0 ? mats[0] : null; } set { sharedMaterial = value; } }
+        public Material sharedMaterial { get { return mats.Length > 0 ? mats[0] : null; } set { materials = new[] { value }; } }
+        public Material[] materials
+        {
+            get { if (!own) { mats = mats.Select(m => m == null ? null : new Material(m)).ToArray(); own = true; } return mats; }
+            set { mats = value ?? new Material[0]; own = false; }
+        }
         // A unit box scaled by the transform: the placeholder art's size.
         public Bounds bounds { get { return new Bounds(transform.position, Abs(transform.lossyScale)); } }
         internal static Vector3 Abs(Vector3 v) { return new Vector3(Math.Abs(v.x), Math.Abs(v.y), Math.Abs(v.z)); }

@@ -16,10 +16,12 @@ public class CameraTests
         Assert.NotEqual(Vector3.zero, Player.Camera.GetMover().position);
         Player.Run("key R");
 
-        Player.Run("mouse " + Player.At("tibia, L"));   // hovering highlights, leaving restores
+        Player.Run("mouse " + Player.At("tibia, L"));   // hovering highlights that part alone, leaving restores its colour
         Assert.True(GameObject.Find("tibia, L").GetComponent<Highlight>().highlighted);
+        Assert.Equal(Color.white, GameObject.Find("femur, L").GetComponent<Renderer>().sharedMaterial.color);
         Player.Run("mouse 900 700");
         Assert.False(GameObject.Find("tibia, L").GetComponent<Highlight>().highlighted);
+        Assert.Equal(Color.white, GameObject.Find("tibia, L").GetComponent<Renderer>().sharedMaterial.color);
 
         Player.Run("clickat " + Player.At("femur, L"));
         Assert.Equal("femur, L", Player.Camera.currentTarget.name);
