@@ -330,7 +330,7 @@ namespace UnityEngine.StandIn
                 if (FindMethod(mb.GetType(), "OnGUI", 0) == null) continue;
                 GUI.BeginBehaviour(mb);
                 Call(mb, "OnGUI");
-                GUI.EndBehaviour();
+                try { GUI.EndBehaviour(); } catch (Exception e) { LogException(mb, "OnGUI", e); }
             }
             GUI.EndFrame();
             InputState.EndFrame();

@@ -156,6 +156,7 @@ namespace UnityEngine
         class Group { public Rect clip; public Vector2 offset; public Vector2 layout; public bool horizontal; }
 
         static readonly List<Group> groups = new List<Group>();
+        static readonly List<Action> windows = new List<Action>();
         static List<DrawnControl> drawing = new List<DrawnControl>();
         static List<DrawnControl> lastFrame = new List<DrawnControl>();
         static GUISkin defaultSkin = new GUISkin { name = "default" }, currentSkin = defaultSkin;
@@ -177,7 +178,7 @@ namespace UnityEngine
 
         internal static void ResetState()
         {
-            groups.Clear(); drawing = new List<DrawnControl>(); lastFrame = new List<DrawnControl>();
+            groups.Clear(); windows.Clear(); drawing = new List<DrawnControl>(); lastFrame = new List<DrawnControl>();
             focusName = focusKey = nextName = null; currentSkin = defaultSkin;
         }
         internal static void BeginFrame()
@@ -191,7 +192,12 @@ namespace UnityEngine
             owner = mb.GetType().Name; textOrdinal = 0; groups.Clear();
             matrix = Matrix4x4.identity; color = contentColor = backgroundColor = Color.white; enabled = true; tooltip = ""; currentSkin = defaultSkin;
         }
-        internal static void EndBehaviour() { groups.Clear(); }
+        // As the engine does, the script's windows run after its OnGUI, each with the matrix, groups and depth of its GUI.Window call.
+        internal static void EndBehaviour()
+        {
+            try { foreach (var w in windows) w(); }
+            finally { windows.Clear(); groups.Clear(); }
+        }
 
         internal static Vector2 GroupOffset { get { return groups.Count == 0 ? Vector2.zero : groups[groups.Count - 1].offset; } }
 
@@ -374,9 +380,8 @@ namespace UnityEngine
         public static Rect Window(int id, Rect r, WindowFunction func, GUIContent content, GUIStyle style)
         {
             Record("window", r, content);
-            var saved = matrix;
-            PushGroup(r, Vector2.zero);
-            try { func(id); } finally { PopGroup(); matrix = saved; }
+            var at = groups.ToList(); var m = matrix; int d = depth;
+            windows.Add(() => { groups.Clear(); groups.AddRange(at); matrix = m; depth = d; PushGroup(r, Vector2.zero); func(id); });
             return r;
         }
         public static void DragWindow() { }

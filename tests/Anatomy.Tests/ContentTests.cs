@@ -48,6 +48,8 @@ public class ContentTests
         Select("Skeletal System", "leg, L", "tibia, L");
         Player.Run("click Image");
         Assert.True(Player.Shows("Image will be available later."));
+        Player.Run("click Data");   // the Image tab widened the window to the left; the Data tab puts it back
+        Assert.Equal(638f, GUI.LastFrame.First(c => c.Kind == "window").Rect.x);
 
         ContentServer.Use(up: false);
         Player.StartReady();
