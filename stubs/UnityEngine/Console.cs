@@ -124,6 +124,12 @@ namespace UnityEngine.StandIn
                     }
                     output.WriteLine(new string(' ', depth * 2) + t.name + " [" + t.tag + "]" + (t.gameObject.activeInHierarchy ? "" : " inactive") + state);
                 }
+            else // no ROOT (the splash): the scene's top objects, their rotation and any TextMesh's text
+                foreach (var g in Engine.Roots())
+                {
+                    var text = g.GetComponent<TextMesh>();
+                    output.WriteLine(g.name + " [" + g.tag + "]" + (g.activeInHierarchy ? "" : " inactive") + " rotation " + g.transform.eulerAngles + (text == null ? "" : " text \"" + text.text + "\""));
+                }
             string info = SceneInfo();
             if (!string.IsNullOrEmpty(info)) output.WriteLine(info);
         }

@@ -10,9 +10,9 @@ public class StartTests
     {
         Player.StartMain(frames: 40);
         Assert.Equal("Splash", Engine.LoadedLevel);
-        int progress = GameObject.Find("Progress").GetComponent<TextMesh>().text.Length;
-        Assert.InRange(progress, 10, 99);
-        Assert.NotEqual(0f, GameObject.Find("cube1").transform.eulerAngles.y);
+        string splash = Player.Run("scene");   // no ROOT yet: the top objects, their rotation and text
+        Assert.Matches("Progress \\[Untagged\\] rotation .* text \"I{10,99}\"", splash);
+        Assert.Matches("cube1 \\[Untagged\\] rotation \\(0\\.0, [1-9]", splash);
 
         StandInConsole.Frames(60);
         Assert.Equal("Brivirel", Engine.LoadedLevel);
