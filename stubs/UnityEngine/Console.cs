@@ -46,7 +46,10 @@ namespace UnityEngine.StandIn
                 case "mouse": InputState.MoveTo(F(n[0]), F(n[1])); Settle(); break;
                 case "drag": Drag(F(n[0]), F(n[1]), F(n[2]), F(n[3]), n.Length > 4 ? int.Parse(n[4]) : 0); break;
                 case "scroll": InputState.Scroll(F(arg)); Engine.Step(); Settle(); break;
-                case "key": InputState.Key((KeyCode)Enum.Parse(typeof(KeyCode), arg, true)); Engine.Step(); Settle(); break;
+                case "key":
+                    KeyCode key;
+                    if (!Enum.TryParse(arg, true, out key)) { output.WriteLine("unknown key: " + arg); break; }
+                    InputState.Key(key); Engine.Step(); Settle(); break;
                 case "type": InputState.Type(arg.Replace("\\b", "\b")); Engine.Step(); Settle(); break;
                 case "scene": Scene(output); break;
                 case "quit": return false;

@@ -73,6 +73,7 @@ public class CameraTests
         Player.StartReady();
         Player.Run("clickat " + Player.At("femur, L"));
         var scene = Player.Scene;
+        Assert.Equal("unknown key: F1" + System.Environment.NewLine, Player.Run("key F1"));
         Player.Run("key V");
         Assert.Equal(1, scene.GetCurrentViewState());
         Player.Run("key O");
