@@ -219,10 +219,11 @@ public static class Program
 		Add<dl>(fading);
 		Add<ColliderReplace>(Make("ColliderReplace"));
 		Add<Selected>(Make("Selected")).LABEL = lang;
-		GameObject parsers = Make("parsers");
-		Add<parser_skeleton>(parsers); Add<parser_muscle>(parsers); Add<parser_nervous>(parsers); Add<parser_respiratory>(parsers);
-		Add<parser_circular>(parsers); Add<parser_urinal>(parsers); Add<parser_reproductive>(parsers); Add<parser_digestive>(parsers);
-		Add<parser_endocrine>(parsers);
+		// each parser on its own object, so that the editor's GIVEMEALL (the console's send) reaches one alone
+		foreach (Type parser in new[] {
+			typeof(parser_skeleton), typeof(parser_muscle), typeof(parser_nervous), typeof(parser_respiratory), typeof(parser_circular),
+			typeof(parser_urinal), typeof(parser_reproductive), typeof(parser_digestive), typeof(parser_endocrine) })
+			Engine.AddSceneComponent(Make(parser.Name), parser);
 
 		// The skeletal and the muscular systems are part of the main level.
 		Engine.BuildLevel("Skeletal System");

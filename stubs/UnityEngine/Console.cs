@@ -52,6 +52,11 @@ namespace UnityEngine.StandIn
                     InputState.Key(key); Engine.Step(); Settle(); break;
                 case "type": InputState.Type(arg.Replace("\\b", "\b")); Engine.Step(); Settle(); break;
                 case "scene": Scene(output); break;
+                case "send":
+                    // the object's name may hold spaces: the method is the last word
+                    var receiver = GameObject.Find(arg.Substring(0, Math.Max(0, arg.LastIndexOf(' '))));
+                    if (receiver == null) { output.WriteLine("no object for \"" + arg + "\""); break; }
+                    receiver.SendMessage(arg.Substring(arg.LastIndexOf(' ') + 1)); Settle(); break;
                 case "quit": return false;
                 default: output.WriteLine("unknown command: " + cmd); break;
             }

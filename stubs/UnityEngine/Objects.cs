@@ -92,6 +92,12 @@ namespace UnityEngine
         public T[] GetComponentsInChildren<T>() where T : class { return transform.GetComponentsInChildren<T>(); }
         public Renderer renderer { get { return GetComponent<Renderer>(); } }
         public Collider collider { get { return GetComponent<Collider>(); } }
+        public void SendMessage(string methodName)
+        {
+            var receivers = components.OfType<MonoBehaviour>().Where(mb => Engine.FindMethod(mb.GetType(), methodName, 0) != null).ToArray();
+            if (receivers.Length == 0) Debug.LogError("SendMessage " + methodName + " has no receiver!");
+            foreach (var mb in receivers) Engine.Call(mb, methodName);
+        }
 
         public static GameObject Find(string name) { return Engine.Find(name); }
         public static GameObject FindWithTag(string tag) { return Engine.AllObjects().FirstOrDefault(g => g.tag == tag && g.activeInHierarchy); }

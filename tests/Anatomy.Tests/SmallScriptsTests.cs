@@ -67,10 +67,8 @@ public class SmallScriptsTests
         Directory.SetCurrentDirectory(dir);
         try
         {
-            GameObject parsers = GameObject.Find("parsers");
-            parsers.GetComponent<parser_skeleton>().GIVEMEALL();    // through reflection
-            parsers.GetComponent<parser_muscle>().GIVEMEALL();      // through Evaluator.Eval
-            parsers.GetComponent<parser_circular>().GIVEMEALL();
+            // as the editor calls a tool on an object; parser_skeleton reads Lang through reflection, parser_muscle through Evaluator.Eval
+            Player.Run("send parser_skeleton GIVEMEALL\nsend parser_muscle GIVEMEALL\nsend parser_circular GIVEMEALL");
         }
         finally { Directory.SetCurrentDirectory(Player.Root); }
 
