@@ -46,9 +46,17 @@ namespace UnityEngine.StandIn
                 case "mouse": InputState.MoveTo(F(n[0]), F(n[1])); Settle(); break;
                 case "drag": Drag(F(n[0]), F(n[1]), F(n[2]), F(n[3]), n.Length > 4 ? int.Parse(n[4]) : 0); break;
                 case "scroll": InputState.Scroll(F(arg)); Engine.Step(); Settle(); break;
-                case "key": InputState.Key((KeyCode)Enum.Parse(typeof(KeyCode), arg, true)); Engine.Step(); Settle(); break;
+                case "key":
+                    KeyCode key;
+                    if (!Enum.TryParse(arg, true, out key)) { output.WriteLine("unknown key: " + arg); break; }
+                    InputState.Key(key); Engine.Step(); Settle(); break;
                 case "type": InputState.Type(arg.Replace("\\b", "\b")); Engine.Step(); Settle(); break;
                 case "scene": Scene(output); break;
+                case "send":
+                    // the object's name may hold spaces: the method is the last word
+                    var receiver = GameObject.Find(arg.Substring(0, Math.Max(0, arg.LastIndexOf(' '))));
+                    if (receiver == null) { output.WriteLine("no object for \"" + arg + "\""); break; }
+                    receiver.SendMessage(arg.Substring(arg.LastIndexOf(' ') + 1)); Settle(); break;
                 case "quit": return false;
                 default: output.WriteLine("unknown command: " + cmd); break;
             }
@@ -114,7 +122,7 @@ namespace UnityEngine.StandIn
                     int depth = 0;
                     for (var p = t.parent; p != null && p != root.transform; p = p.parent) depth++;
                     var r = t.GetComponent<Renderer>();
-                    string state = r == null ? "" : (r.enabled ? " shown" : " hidden") + " " + r.material.color;
+                    string state = r == null ? "" : (r.enabled ? " shown" : " hidden") + " " + r.sharedMaterial.color;
                     var cam = Camera.main;
                     if (r != null && cam != null)
                     {
@@ -123,6 +131,12 @@ namespace UnityEngine.StandIn
                         if (p.z > 0) state += " at " + p.x.ToString("F0") + "," + (Screen.height - p.y).ToString("F0");
                     }
                     output.WriteLine(new string(' ', depth * 2) + t.name + " [" + t.tag + "]" + (t.gameObject.activeInHierarchy ? "" : " inactive") + state);
+                }
+            else // no ROOT (the splash): the scene's top objects, their rotation and any TextMesh's text
+                foreach (var g in Engine.Roots())
+                {
+                    var text = g.GetComponent<TextMesh>();
+                    output.WriteLine(g.name + " [" + g.tag + "]" + (g.activeInHierarchy ? "" : " inactive") + " rotation " + g.transform.eulerAngles + (text == null ? "" : " text \"" + text.text + "\""));
                 }
             string info = SceneInfo();
             if (!string.IsNullOrEmpty(info)) output.WriteLine(info);
