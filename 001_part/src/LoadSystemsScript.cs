@@ -753,6 +753,9 @@ public class LoadSystemsScript : MonoBehaviour {
 
         if (TrackingControl.Systems[4].isLoaded) message.ClearMessage();
 
+        GameObject cirkulatorySystemGO = GameObject.Find("Cirkulatory System");
+        cirkulatorySystemGO.transform.parent = RootGO.transform;
+
         if (labelVisible)
         {
             show = !show;

@@ -20,6 +20,10 @@ public class HierarchyTests
         Assert.True(Tracking.Systems[2].isLoaded && Tracking.Systems[2].isVisible);
         Assert.Equal("ROOT", GameObject.Find("Nervous System").transform.parent.name);
         Assert.Equal("", GameObject.Find("GUIMessage").GetComponent<GUIMessage>().message);
+
+        Player.Run("click Body systems\nclick Load Circulatory System\nclick Arteries, L\nclick a. axillaris, L");
+        Assert.Equal("ROOT", GameObject.Find("Cirkulatory System").transform.parent.name);
+        Assert.DoesNotContain("[exception]", Player.Output.ToString());
     }
 
     [Fact]
