@@ -84,16 +84,15 @@ public partial class DECODER_MUSCULAR : MonoBehaviour
 		}
 	}
 
-	// The part's name and description from its Lang key (parser_muscle's derivation), upper or
-	// lower body.
+	// The part's name and description from its Lang key, upper or lower body, each prefix's key
+	// derived from the name as DECODER_MUSCULAR__'s keys show.
 	public virtual void DECODER_LANG()
 	{
 		COM_ = GameObject.Find("MultiLang");
 		MENU = GameObject.Find("menuObject");
 		NET_ = GameObject.Find("NET");
 		CT = GameObject.Find("MainCamera").GetComponent<MainCamera>().currentTarget.name;
-		string key = LangKey.FromName(CT, "-", "_", ".", "_", "m__", "m_", "__", "_", "mm_", "m_");
-		if (!LangKey.Show(COM_, MENU, "Muscular_UP_" + key, NET_.GetComponent<public_extra_data_Muscular_up>(), "GET_EXTRA_DATA_muscular"))
-			LangKey.Show(COM_, MENU, "Muscular_LOW_" + key, NET_.GetComponent<public_extra_data_Muscular_low>(), "GET_EXTRA_DATA_muscular");
+		if (!LangKey.Show(COM_, MENU, "Muscular_UP_" + LangKey.FromName(CT, "-", "_", ".", "_", "m__", "m_", "__", "_", "mm_", "m_"), NET_.GetComponent<public_extra_data_Muscular_up>(), "GET_EXTRA_DATA_muscular"))
+			LangKey.Show(COM_, MENU, "Muscular_LOW_" + LangKey.FromName(CT, "-", "_", ".", "_"), NET_.GetComponent<public_extra_data_Muscular_low>(), "GET_EXTRA_DATA_muscular");
 	}
 }

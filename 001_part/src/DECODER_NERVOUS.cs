@@ -63,16 +63,15 @@ public partial class DECODER_NERVOUS : MonoBehaviour
 	}
 	
 
-	// The part's name and description from its Lang key (parser_nervous's derivation), central or
-	// peripheral.
+	// The part's name and description from its Lang key, central or peripheral, each prefix's key
+	// derived from the name as DECODER_NERVOUS__'s keys show.
 	public virtual void DECODER_LANG()
 	{
 		COM_ = GameObject.Find("MultiLang");
 		MENU = GameObject.Find("menuObject");
 		NET_ = GameObject.Find("NET");
 		CT = GameObject.Find("MainCamera").GetComponent<MainCamera>().currentTarget.name;
-		string key = LangKey.FromName(CT, "-", "_", ".", "_", "__R", "1", "__L", "1");
-		if (!LangKey.Show(COM_, MENU, "Nervous_System_" + key, NET_.GetComponent<public_extra_data_Nervous>(), "GET_EXTRA_DATA_nervous"))
-			LangKey.Show(COM_, MENU, "Peripheral_nervous_system_" + key, NET_.GetComponent<public_extra_data_NervousPeri>(), "GET_EXTRA_DATA_nervousPeri");
+		if (!LangKey.Show(COM_, MENU, "Nervous_System_" + LangKey.FromName(CT, "-", "_", ".", "_", "__R", "_R", "__L", "_L"), NET_.GetComponent<public_extra_data_Nervous>(), "GET_EXTRA_DATA_nervous"))
+			LangKey.Show(COM_, MENU, "Peripheral_nervous_system_" + LangKey.FromName(CT, "-", "_", ".", "_", "__R", "1", "__L", ""), NET_.GetComponent<public_extra_data_NervousPeri>(), "GET_EXTRA_DATA_nervousPeri");
 	}
 }

@@ -64,12 +64,17 @@ public class ContentTests
         Select("Muscular System", null, "Abdomen");
         Assert.Equal("Abdomen", Menu.CURRENT_SELECTED_ELEMENT);
         Assert.True(File.Exists(Data("extra_data/muscular_up_valbefen.xml")));
+        Select("Muscular System", null, "m. gluteus maximus, L");
+        Assert.Equal("m. gluteus maximus, L", Menu.CURRENT_SELECTED_ELEMENT);
+        Assert.True(File.Exists(Data("extra_data/muscular_low_valbefen.xml")));
 
         Player.Run("click Load Nervous System\nclick Body systems\nclick Nervous System");
         Select("Nervous System", "Peripheral Nervous System", "n. pudendus, R");
         Assert.Equal("The pudendal nerve supplies the perineum.", Menu.CURRENT_SELECTED_ELEMENT_ABOUT);
         Assert.True(File.Exists(Data("extra_data/nervousPeri_valbefen.xml")));
         Assert.False(File.Exists(Data("extra_data/nervous_valbefen.xml")));
+        Select("Nervous System", "Peripheral Nervous System", "n. pudendus, L");
+        Assert.Equal("n. pudendus, L", Menu.CURRENT_SELECTED_ELEMENT);
     }
 
     [Fact]
