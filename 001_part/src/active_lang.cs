@@ -137,6 +137,7 @@ public class active_lang : MonoBehaviour
                 System.IO.File.WriteAllText(System.IO.Path.Combine(Application.persistentDataPath, "webversion.txt"),
                                             "a000");
             }
+            Destroy(this);
         }
         else
         {

@@ -107,6 +107,10 @@ public class ContentTests
         Player.StartMain(Settings.DataPath);
         Player.Run("click English\nclick OK");
         Assert.False(File.Exists(Data("extra_data/kept.xml")));
+        // no answer from the server: OK closes the dialog all the same
+        Player.StartMain();
+        Player.Run("click English\nclick OK");
+        Assert.False(Player.Shows("Dont show this dialog again"));
     }
 
     [Fact]
