@@ -143,6 +143,10 @@ public static class Program
 		skin.SC = scene;
 		skin.LABEL = lang;
 		skin.rowSize = new Vector2(380f, 10f); // the touch list's rows
+		// the social icons are art that does not exist: blank placeholders of an icon's size
+		skin.FACEicon = new Texture2D(64, 64) { name = "FACEicon" };
+		skin.TWITicon = new Texture2D(64, 64) { name = "TWITicon" };
+		skin.YOUTicon = new Texture2D(64, 64) { name = "YOUTicon" };
 
 		webconnector web = Add<webconnector>(net);
 		web.SERVER_ADDRESS = ServerAddress;

@@ -174,6 +174,14 @@ public class SmallScriptsTests
     }
 
     [Fact]
+    public void TheSocialButtonsOfTheAboutTabOpenTheirPages()
+    {
+        Player.StartReady();
+        Player.Run("click About\nclick FACEicon\nclick TWITicon\nclick YOUTicon");
+        Assert.Equal(3, Count("/ExampleApp"));
+    }
+
+    [Fact]
     public void TheBottomButtonsShowTooltipsAndExitOrGoFullScreen()
     {
         Player.StartMain();
