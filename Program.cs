@@ -210,7 +210,6 @@ public static class Program
 		Add<GUIObjectData>(Make("GUIObjectData"));
 		Add<RenderMicroLabels>(Make("RenderMicroLabels"));
 		Add<MenuObjects>(Make("MenuObjects"));
-		Add<LoadMenuObjects>(Make("LoadMenuObjects"));
 		Add<LoadMainGameObjects>(Make("LoadMainGameObjects"));
 		Add<rotate>(Make("rotate"));
 		Add<rotateINV>(Make("rotateINV"));

@@ -113,13 +113,17 @@ public class SmallScriptsTests
         StandInConsole.Frames(20);
         Assert.Equal(1f, fading.color.a, 3);
 
-        // captions: MenuObjects at its object's place on the screen, LoadMenuObjects' loading size
+        // captions: MenuObjects at its object's place on the screen; LoadMenuObjects' loading size,
+        // on an object of its own (the main level holds none)
         GameObject caption = GameObject.Find("MenuObjects");
         caption.GetComponent<MenuObjects>().msg = "caption";
         caption.transform.position = GameObject.Find("tibia, L").transform.position;
         StandInConsole.Frames(1);
         string[] at = Player.At("tibia, L").Split(' ');
         Assert.Contains(GUI.LastFrame, c => c.Text == "caption" && (int)c.Rect.x == int.Parse(at[0]) && (int)c.Rect.y == int.Parse(at[1]));
+        Assert.DoesNotContain(GUI.LastFrame, c => c.Rect.x == 5 && c.Rect.y == 5);
+        Engine.AddSceneComponent<LoadMenuObjects>(new GameObject("LoadMenuObjects"));
+        StandInConsole.Frames(1);
         Assert.Contains(GUI.LastFrame, c => c.Text == "0" && c.Rect == new Rect(5, 5, 200, 200));
 
         // CreateCube: a hidden trigger cube at the origin
