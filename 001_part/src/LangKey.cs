@@ -17,11 +17,11 @@ public static class LangKey
 		return key;
 	}
 
-	// The text under the key, or null when Lang has no such field.
+	// The text under the key, or "" when Lang has no such field.
 	public static string Read(Lang lang, string key)
 	{
 		FieldInfo field = typeof(Lang).GetField(key);
-		return field == null ? null : (string)field.GetValue(lang);
+		return field == null ? "" : (string)field.GetValue(lang);
 	}
 
 	// Puts the part's name and description into the menu and starts its extra-data coroutine, as
