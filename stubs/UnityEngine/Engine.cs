@@ -102,13 +102,6 @@ namespace UnityEngine.StandIn
             if (mb.enabled && !mb.destroyed) Call(mb, "OnEnable");
         }
 
-        internal static void Activated(GameObject go)
-        {
-            foreach (var t in go.transform.Walk().ToList())
-                if (t.gameObject.activeInHierarchy)
-                    foreach (var mb in t.gameObject.components.OfType<MonoBehaviour>().ToList()) Awake(mb);
-        }
-
         internal static void Enabled(Behaviour b)
         {
             if (b is MonoBehaviour mb && awoken.Contains(mb)) Call(mb, "OnEnable");
@@ -561,14 +554,12 @@ namespace UnityEngine
         internal static void Reset() { level = 3; }
         public static int GetQualityLevel() { return level; }
         public static void SetQualityLevel(int index) { level = Mathf.Clamp(index, 0, names.Length - 1); }
-        public static void SetQualityLevel(int index, bool applyExpensiveChanges) { SetQualityLevel(index); }
     }
 
     public static class Debug
     {
         public static void Log(object message) { if (Settings.Log) Settings.Out.WriteLine("[log] " + message); }
         public static void LogError(object message) { Settings.Out.WriteLine("[error] " + message); }
-        public static void LogWarning(object message) { Log(message); }
     }
 
     public static class GL
@@ -590,8 +581,6 @@ namespace UnityEngine
             hit = all.Length > 0 ? all[0] : new RaycastHit();
             return all.Length > 0;
         }
-        public static bool Raycast(Ray ray, out RaycastHit hit) { return Raycast(ray, out hit, float.MaxValue); }
-        public static RaycastHit[] RaycastAll(Ray ray) { return RaycastAll(ray, float.MaxValue); }
         public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance) { return RaycastAll(new Ray(origin, direction), maxDistance); }
         public static RaycastHit[] RaycastAll(Ray ray, float maxDistance)
         {

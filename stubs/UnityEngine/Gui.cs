@@ -29,14 +29,9 @@ namespace UnityEngine
         public string text { get; set; } = "";
         public Texture image { get; set; }
         public string tooltip { get; set; } = "";
-        public GUIContent() { }
         public GUIContent(string text) { this.text = text ?? ""; }
         public GUIContent(Texture image) { this.image = image; }
-        public GUIContent(string text, Texture image) : this(text) { this.image = image; }
-        public GUIContent(string text, string tooltip) : this(text) { this.tooltip = tooltip ?? ""; }
         public GUIContent(Texture image, string tooltip) : this(image) { this.tooltip = tooltip ?? ""; }
-        public GUIContent(string text, Texture image, string tooltip) : this(text, image) { this.tooltip = tooltip ?? ""; }
-        public static GUIContent none { get { return new GUIContent(); } }
         internal string Label { get { return !string.IsNullOrEmpty(text) ? text : image != null ? image.name : ""; } }
     }
 
@@ -57,44 +52,22 @@ namespace UnityEngine
         public Color textColor = Color.black;
     }
 
-    public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
-    public enum ImagePosition { ImageLeft, ImageAbove, ImageOnly, TextOnly }
-    public enum TextClipping { Overflow, Clip }
     public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
 
     [Serializable]
     public class GUIStyle
     {
         public string name = "";
-        public GUIStyleState normal = new GUIStyleState(), hover = new GUIStyleState(), active = new GUIStyleState(), focused = new GUIStyleState();
-        public GUIStyleState onNormal = new GUIStyleState(), onHover = new GUIStyleState(), onActive = new GUIStyleState(), onFocused = new GUIStyleState();
-        public RectOffset border = new RectOffset(), margin = new RectOffset(), padding = new RectOffset(), overflow = new RectOffset();
-        public Font font;
+        public GUIStyleState normal = new GUIStyleState();
+        public RectOffset padding = new RectOffset();
         public int fontSize;
-        public FontStyle fontStyle;
         public TextAnchor alignment;
-        public bool wordWrap, richText = true, stretchWidth = true, stretchHeight;
+        public bool wordWrap, richText = true;
         public float fixedWidth, fixedHeight;
-        public TextClipping clipping;
-        public ImagePosition imagePosition;
-        public Vector2 contentOffset;
         public GUIStyle() { }
-        public GUIStyle(GUIStyle other)
-        {
-            if (other == null) return;
-            name = other.name; normal = other.normal; hover = other.hover; active = other.active; focused = other.focused;
-            onNormal = other.onNormal; onHover = other.onHover; onActive = other.onActive; onFocused = other.onFocused;
-            border = other.border; margin = other.margin; padding = other.padding; overflow = other.overflow;
-            font = other.font; fontSize = other.fontSize; fontStyle = other.fontStyle; alignment = other.alignment;
-            wordWrap = other.wordWrap; richText = other.richText; fixedWidth = other.fixedWidth; fixedHeight = other.fixedHeight;
-            clipping = other.clipping; imagePosition = other.imagePosition; contentOffset = other.contentOffset;
-        }
-        public static GUIStyle none { get { return new GUIStyle { name = "none" }; } }
-        public static implicit operator GUIStyle(string styleName) { return GUI.skin.GetStyle(styleName); }
 
         float CharWidth { get { return (fontSize > 0 ? fontSize : 13) * 0.55f; } }
         float LineHeight { get { return (fontSize > 0 ? fontSize : 13) * 1.25f; } }
-        public float lineHeight { get { return LineHeight; } }
 
         /// <summary>An estimate of the text's size: there are no fonts, so a character is 0.55 of the font size wide.</summary>
         public Vector2 CalcSize(GUIContent content)
@@ -117,7 +90,6 @@ namespace UnityEngine
 
     public class GUISkin : Object
     {
-        public Font font;
         public GUIStyle box = new GUIStyle { name = "box" }, label = new GUIStyle { name = "label" }, button = new GUIStyle { name = "button" };
         public GUIStyle textField = new GUIStyle { name = "textfield" }, textArea = new GUIStyle { name = "textarea", wordWrap = true }, toggle = new GUIStyle { name = "toggle" };
         public GUIStyle window = new GUIStyle { name = "window" }, scrollView = new GUIStyle { name = "scrollview" };
@@ -255,23 +227,14 @@ namespace UnityEngine
         public static void Label(Rect r, string text, GUIStyle style) { Record("label", r, C(text)); }
         public static void Label(Rect r, Texture image) { Record("label", r, C(image)); }
         public static void Label(Rect r, Texture image, GUIStyle style) { Record("label", r, C(image)); }
-        public static void Label(Rect r, GUIContent content) { Record("label", r, content); }
-        public static void Label(Rect r, GUIContent content, GUIStyle style) { Record("label", r, content); }
 
         public static void Box(Rect r, string text) { Record("box", r, C(text)); }
         public static void Box(Rect r, string text, GUIStyle style) { Record("box", r, C(text)); }
-        public static void Box(Rect r, Texture image) { Record("box", r, C(image)); }
-        public static void Box(Rect r, Texture image, GUIStyle style) { Record("box", r, C(image)); }
-        public static void Box(Rect r, GUIContent content) { Record("box", r, content); }
-        public static void Box(Rect r, GUIContent content, GUIStyle style) { Record("box", r, content); }
 
         public static void DrawTexture(Rect r, Texture image) { Record("texture", r, C(image)); }
-        public static void DrawTexture(Rect r, Texture image, ScaleMode mode) { Record("texture", r, C(image)); }
-        public static void DrawTexture(Rect r, Texture image, ScaleMode mode, bool alphaBlend) { Record("texture", r, C(image)); }
         public static void DrawTexture(Rect r, Texture image, ScaleMode mode, bool alphaBlend, float aspect) { Record("texture", r, C(image)); }
 
         public static bool Button(Rect r, GUIContent content, GUIStyle style) { Record("button", r, content); return Clicked(r); }
-        public static bool Button(Rect r, GUIContent content) { return Button(r, content, null); }
         public static bool Button(Rect r, string text) { return Button(r, C(text), null); }
         public static bool Button(Rect r, string text, GUIStyle style) { return Button(r, C(text), style); }
         public static bool Button(Rect r, Texture image) { return Button(r, C(image), null); }
@@ -282,10 +245,6 @@ namespace UnityEngine
             Record("repeatbutton", r, content);
             return enabled && InputState.held[0] && Inside(r, InputState.mouse) && Inside(r, downAt);
         }
-        public static bool RepeatButton(Rect r, GUIContent content) { return RepeatButton(r, content, null); }
-        public static bool RepeatButton(Rect r, string text) { return RepeatButton(r, C(text), null); }
-        public static bool RepeatButton(Rect r, string text, GUIStyle style) { return RepeatButton(r, C(text), style); }
-        public static bool RepeatButton(Rect r, Texture image) { return RepeatButton(r, C(image), null); }
         public static bool RepeatButton(Rect r, Texture image, GUIStyle style) { return RepeatButton(r, C(image), style); }
 
         public static bool Toggle(Rect r, bool value, GUIContent content, GUIStyle style)
@@ -294,11 +253,7 @@ namespace UnityEngine
             if (d != null) d.Kind = value ? "toggle[x]" : "toggle[ ]";
             return Clicked(r) ? !value : value;
         }
-        public static bool Toggle(Rect r, bool value, GUIContent content) { return Toggle(r, value, content, null); }
         public static bool Toggle(Rect r, bool value, string text) { return Toggle(r, value, C(text), null); }
-        public static bool Toggle(Rect r, bool value, string text, GUIStyle style) { return Toggle(r, value, C(text), style); }
-        public static bool Toggle(Rect r, bool value, Texture image) { return Toggle(r, value, C(image), null); }
-        public static bool Toggle(Rect r, bool value, Texture image, GUIStyle style) { return Toggle(r, value, C(image), style); }
 
         static string TextInput(string kind, Rect r, string text, int maxLength)
         {
@@ -318,14 +273,8 @@ namespace UnityEngine
             if (d != null && focusKey == key) d.Kind += "*";
             return text;
         }
-        public static string TextField(Rect r, string text) { return TextInput("textfield", r, text, -1); }
         public static string TextField(Rect r, string text, int maxLength) { return TextInput("textfield", r, text, maxLength); }
-        public static string TextField(Rect r, string text, GUIStyle style) { return TextInput("textfield", r, text, -1); }
-        public static string TextField(Rect r, string text, int maxLength, GUIStyle style) { return TextInput("textfield", r, text, maxLength); }
         public static string TextArea(Rect r, string text) { return TextInput("textarea", r, text, -1); }
-        public static string TextArea(Rect r, string text, int maxLength) { return TextInput("textarea", r, text, maxLength); }
-        public static string TextArea(Rect r, string text, GUIStyle style) { return TextInput("textarea", r, text, -1); }
-        public static string TextArea(Rect r, string text, int maxLength, GUIStyle style) { return TextInput("textarea", r, text, maxLength); }
 
         public static void SetNextControlName(string name) { nextName = name; }
         public static void FocusControl(string name) { focusName = name; focusKey = null; }
@@ -346,12 +295,6 @@ namespace UnityEngine
         static void PopGroup() { if (groups.Count > 0) groups.RemoveAt(groups.Count - 1); }
 
         public static void BeginGroup(Rect r) { PushGroup(r, Vector2.zero); }
-        public static void BeginGroup(Rect r, GUIStyle style) { PushGroup(r, Vector2.zero); }
-        public static void BeginGroup(Rect r, string text) { Record("box", r, C(text)); PushGroup(r, Vector2.zero); }
-        public static void BeginGroup(Rect r, string text, GUIStyle style) { Record("box", r, C(text)); PushGroup(r, Vector2.zero); }
-        public static void BeginGroup(Rect r, Texture image) { Record("box", r, C(image)); PushGroup(r, Vector2.zero); }
-        public static void BeginGroup(Rect r, Texture image, GUIStyle style) { Record("box", r, C(image)); PushGroup(r, Vector2.zero); }
-        public static void BeginGroup(Rect r, GUIContent content, GUIStyle style) { Record("box", r, content); PushGroup(r, Vector2.zero); }
         public static void EndGroup() { PopGroup(); }
 
         public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect)
@@ -367,12 +310,6 @@ namespace UnityEngine
             PushGroup(position, new Vector2(scrollPosition.x + viewRect.x, scrollPosition.y + viewRect.y));
             return scrollPosition;
         }
-        public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect, bool alwaysShowHorizontal, bool alwaysShowVertical)
-        { return BeginScrollView(position, scrollPosition, viewRect); }
-        public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect, GUIStyle horizontalScrollbar, GUIStyle verticalScrollbar)
-        { return BeginScrollView(position, scrollPosition, viewRect); }
-        public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect, bool alwaysShowHorizontal, bool alwaysShowVertical, GUIStyle horizontalScrollbar, GUIStyle verticalScrollbar)
-        { return BeginScrollView(position, scrollPosition, viewRect); }
         public static void EndScrollView() { PopGroup(); }
 
         public static Rect Window(int id, Rect r, WindowFunction func, string text) { return Window(id, r, func, C(text), null); }
@@ -413,12 +350,9 @@ namespace UnityEngine
     public static class GUILayout
     {
         public static GUILayoutOption Height(float h) { return new GUILayoutOption { height = h }; }
-        public static GUILayoutOption Width(float w) { return new GUILayoutOption { width = w }; }
         public static void BeginHorizontal(params GUILayoutOption[] options) { GUI.LayoutHorizontal(true); }
         public static void EndHorizontal() { GUI.LayoutHorizontal(false); }
         public static void Label(string text, params GUILayoutOption[] options) { GUI.Label(GUI.LayoutRect(new GUIContent(text), null, options), text); }
-        public static void Label(string text, GUIStyle style, params GUILayoutOption[] options) { GUI.Label(GUI.LayoutRect(new GUIContent(text), style, options), text); }
         public static string TextArea(string text, params GUILayoutOption[] options) { return GUI.TextArea(GUI.LayoutRect(new GUIContent(text), GUI.skin.textArea, options), text); }
-        public static string TextArea(string text, GUIStyle style, params GUILayoutOption[] options) { return GUI.TextArea(GUI.LayoutRect(new GUIContent(text), style, options), text); }
     }
 }

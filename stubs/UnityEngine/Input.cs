@@ -34,7 +34,6 @@ namespace UnityEngine.StandIn
         public static void Scroll(float notches) { scroll += notches; }
         public static void Key(KeyCode k) { keysPressed.Add(k); }
         public static void Type(string text) { typed += text; }
-        public static Vector2 Mouse { get { return mouse; } }
 
         internal static void BeginFrame()
         {
@@ -97,11 +96,9 @@ namespace UnityEngine
 
     public struct Touch
     {
-        public int fingerId { get; set; }
         public Vector2 position { get; set; }
         public Vector2 deltaPosition { get; set; }
         public float deltaTime { get; set; }
-        public int tapCount { get; set; }
         public TouchPhase phase { get; set; }
     }
 
@@ -159,7 +156,6 @@ namespace UnityEngine
         public string url { get; private set; }
         public string error { get; private set; }
         public bool isDone { get { return true; } }
-        public float progress { get { return 1f; } }
 
         public WWW(string url)
         {

@@ -36,8 +36,6 @@ namespace UnityEngine
         public override string ToString() { return name + " (" + GetType().FullName + ")"; }
 
         public static void Destroy(Object o) { Engine.Destroy(o); }
-        public static void Destroy(Object o, float t) { Engine.Destroy(o); }
-        public static void DestroyImmediate(Object o) { Engine.Destroy(o); }
         public static void DontDestroyOnLoad(Object o)
         {
             GameObject go = o as GameObject ?? (o as Component)?.gameObject;
@@ -48,7 +46,7 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
-        internal bool activeSelfFlag = true, keep;
+        internal bool keep;
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }
         public Transform transform { get; private set; }
@@ -68,19 +66,10 @@ namespace UnityEngine
             components.Add(c);
         }
 
-        public bool activeSelf { get { return activeSelfFlag; } }
         public bool activeInHierarchy
         {
-            get { return activeSelfFlag && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
+            get { return !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
         }
-        public void SetActive(bool value)
-        {
-            if (activeSelfFlag == value) return;
-            activeSelfFlag = value;
-            if (value) Engine.Activated(this);
-        }
-        public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
-        public bool CompareTag(string t) { return tag == t; }
         public GameObject gameObject { get { return this; } }
 
         public Component AddComponent(Type t) { return Engine.AddComponent(this, t, false); }
@@ -89,9 +78,6 @@ namespace UnityEngine
         public T GetComponent<T>() where T : class { return components.FirstOrDefault(c => !c.destroyed && c is T) as T; }
         public Component GetComponent(string type) { return components.FirstOrDefault(c => !c.destroyed && c.GetType().Name == type); }
         public Component[] GetComponentsInChildren(Type t) { return transform.GetComponentsInChildren(t); }
-        public T[] GetComponentsInChildren<T>() where T : class { return transform.GetComponentsInChildren<T>(); }
-        public Renderer renderer { get { return GetComponent<Renderer>(); } }
-        public Collider collider { get { return GetComponent<Collider>(); } }
         public void SendMessage(string methodName)
         {
             var receivers = components.OfType<MonoBehaviour>().Where(mb => Engine.FindMethod(mb.GetType(), methodName, 0) != null).ToArray();
@@ -101,16 +87,12 @@ namespace UnityEngine
 
         public static GameObject Find(string name) { return Engine.Find(name); }
         public static GameObject FindWithTag(string tag) { return Engine.AllObjects().FirstOrDefault(g => g.tag == tag && g.activeInHierarchy); }
-        public static GameObject FindGameObjectWithTag(string tag) { return FindWithTag(tag); }
         public static GameObject[] FindGameObjectsWithTag(string tag) { return Engine.AllObjects().Where(g => g.tag == tag && g.activeInHierarchy).ToArray(); }
         public static GameObject CreatePrimitive(PrimitiveType type)
         {
             var go = new GameObject(type.ToString());
-            go.AddComponent<MeshFilter>();
             go.AddComponent<MeshRenderer>();
-            if (type == PrimitiveType.Sphere) go.AddComponent<SphereCollider>();
-            else if (type == PrimitiveType.Capsule) go.AddComponent<CapsuleCollider>();
-            else go.AddComponent<BoxCollider>();
+            go.AddComponent<BoxCollider>();
             return go;
         }
     }
@@ -131,11 +113,6 @@ namespace UnityEngine
                 .SelectMany(x => x.gameObject.components).Where(c => !c.destroyed && t.IsInstanceOfType(c)).ToArray();
         }
         public T[] GetComponentsInChildren<T>() where T : class { return GetComponentsInChildren(typeof(T)).Cast<T>().ToArray(); }
-        public T[] GetComponentsInChildren<T>(bool includeInactive) where T : class { return GetComponentsInChildren(typeof(T), includeInactive).Cast<T>().ToArray(); }
-        public Renderer renderer { get { return GetComponent<Renderer>(); } }
-        public Collider collider { get { return GetComponent<Collider>(); } }
-        public Camera camera { get { return GetComponent<Camera>(); } }
-        public bool CompareTag(string t) { return gameObject.tag == t; }
     }
 
     public class Transform : Component, IEnumerable
@@ -160,8 +137,6 @@ namespace UnityEngine
             if (worldPositionStays) { position = pos; rotation = rot; }
         }
         public Transform root { get { var t = this; while (t.parentT != null) t = t.parentT; return t; } }
-        public int childCount { get { return children.Count; } }
-        public Transform GetChild(int i) { return children[i]; }
         public IEnumerator GetEnumerator() { return children.ToList().GetEnumerator(); }
         public Transform Find(string n)
         {
@@ -194,8 +169,6 @@ namespace UnityEngine
         }
         public Vector3 lossyScale { get { return parentT == null ? localScale : Vector3.Scale(parentT.lossyScale, localScale); } }
         public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
-        public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
-        public Vector3 forward { get { return rotation * Vector3.forward; } }
         public Vector3 right { get { return rotation * Vector3.right; } }
         public Vector3 up { get { return rotation * Vector3.up; } }
         public Vector3 TransformPoint(Vector3 p) { return localToWorldMatrix.MultiplyPoint3x4(p); }
@@ -206,8 +179,6 @@ namespace UnityEngine
             return new Vector3(d.x / localScale.x, d.y / localScale.y, d.z / localScale.z);
         }
         public void Rotate(Vector3 euler) { localRotation = localRotation * Quaternion.Euler(euler); }
-        public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
-        public void Rotate(Vector3 axis, float angle) { localRotation = localRotation * Quaternion.AngleAxis(angle, axis); }
     }
 
     public class Behaviour : Component
@@ -220,7 +191,6 @@ namespace UnityEngine
 
     public class MonoBehaviour : Behaviour
     {
-        public bool useGUILayout { get; set; } = true;
         public Coroutine StartCoroutine(IEnumerator routine) { return Engine.StartCoroutine(this, routine); }
         public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
         public Coroutine StartCoroutine(string method) { return StartCoroutine(method, null); }
@@ -232,7 +202,6 @@ namespace UnityEngine
             var routine = result as IEnumerator ?? (result as IEnumerable)?.GetEnumerator();
             return routine == null ? new Coroutine { done = true } : StartCoroutine(routine);
         }
-        public void Invoke(string method, float time) { Engine.AddInvoke(this, method, time, -1); }
         public void InvokeRepeating(string method, float time, float repeatRate) { Engine.AddInvoke(this, method, time, repeatRate); }
     }
 
@@ -240,8 +209,6 @@ namespace UnityEngine
     {
         public float fieldOfView { get; set; } = 60f;
         public float nearClipPlane { get; set; } = 0.3f;
-        public float farClipPlane { get; set; } = 1000f;
-        public float depth { get; set; }
         public static Camera main
         {
             get
@@ -250,7 +217,6 @@ namespace UnityEngine
                 return go != null ? go.GetComponent<Camera>() : null;
             }
         }
-        public Rect pixelRect { get { return new Rect(0, 0, Screen.width, Screen.height); } }
         float FocalLength { get { return Screen.height / 2f / (float)Math.Tan(fieldOfView * Mathf.Deg2Rad / 2); } }
 
         // Screen points have their origin at the bottom left, z is the distance in front of the camera.
@@ -288,23 +254,14 @@ namespace UnityEngine
         public Shader shader { get; set; }
         public Color color { get; set; } = Color.white;
         public Texture mainTexture { get; set; }
-        public int renderQueue { get; set; } = 2000;
         public Material(string shaderSource) { shader = new Shader { name = shaderSource }; name = "Material"; }
         public Material(Shader s) { shader = s; name = s != null ? s.name : "Material"; }
         public Material(Material m) { shader = m.shader; color = m.color; mainTexture = m.mainTexture; name = m.name; }
         public bool SetPass(int pass) { return true; }
     }
 
-    public class Mesh : Object
-    {
-        public Bounds bounds { get; set; } = new Bounds(Vector3.zero, Vector3.one);
-    }
 
-    public class MeshFilter : Component
-    {
-        public Mesh mesh { get; set; } = new Mesh { name = "Cube" };
-        public Mesh sharedMesh { get { return mesh; } set { mesh = value; } }
-    }
+    public class Mesh : Object { }
 
     public class Renderer : Component
     {
@@ -318,8 +275,6 @@ namespace UnityEngine
             get { if (!own) { mats = mats.Select(m => m == null ? null : new Material(m)).ToArray(); own = true; } return mats; }
             set { mats = value ?? new Material[0]; own = false; }
         }
-        // A unit box scaled by the transform: the placeholder art's size.
-        public Bounds bounds { get { return new Bounds(transform.position, Abs(transform.lossyScale)); } }
         internal static Vector3 Abs(Vector3 v) { return new Vector3(Math.Abs(v.x), Math.Abs(v.y), Math.Abs(v.z)); }
     }
     public class MeshRenderer : Renderer { }
@@ -343,12 +298,6 @@ namespace UnityEngine
         public Vector3 center { get; set; }
         public Vector3 size { get; set; } = Vector3.one;
         public override Bounds bounds { get { return new Bounds(transform.TransformPoint(center), Renderer.Abs(Vector3.Scale(size, transform.lossyScale))); } }
-    }
-    public class SphereCollider : Collider
-    {
-        public Vector3 center { get; set; }
-        public float radius { get; set; } = 0.5f;
-        public override Bounds bounds { get { float s = Math.Abs(transform.lossyScale.x) * radius * 2; return new Bounds(transform.TransformPoint(center), new Vector3(s, s, s)); } }
     }
     public class CapsuleCollider : Collider
     {
@@ -375,7 +324,6 @@ namespace UnityEngine
     public class MeshCollider : Collider
     {
         public Mesh sharedMesh { get; set; }
-        public bool convex { get; set; }
     }
 
     public class Texture : Object
@@ -432,7 +380,6 @@ namespace UnityEngine
         public TextAsset(string name, byte[] content) { this.name = name; this.content = content ?? new byte[0]; }
         public TextAsset() : this("", null) { }
         public string text { get { return Encoding.UTF8.GetString(content); } }
-        public byte[] bytes { get { return content; } }
     }
 
     public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
@@ -440,13 +387,9 @@ namespace UnityEngine
     public class TextMesh : Component
     {
         public string text { get; set; } = "";
-        public Color color { get; set; } = Color.white;
-        public TextAnchor anchor { get; set; }
-        public float characterSize { get; set; } = 1f;
     }
 
     public class AssetBundle : Object
     {
-        public void Unload(bool unloadAllLoadedObjects) { }
     }
 }

@@ -19,11 +19,6 @@ namespace UnityScript.Lang
         public object this[int i] { get { return InnerList[i]; } set { InnerList[i] = value; } }
         public int Add(object o) { return InnerList.Add(o); }
         public int Push(object o) { InnerList.Add(o); return Count; }
-        public object Pop() { var o = InnerList[Count - 1]; RemoveAt(Count - 1); return o; }
-        public object Shift() { var o = InnerList[0]; RemoveAt(0); return o; }
-        public void Unshift(object o) { InnerList.Insert(0, o); }
-        public void RemoveAt2(int i) { RemoveAt(i); }
-        public void Remove(object o) { InnerList.Remove(o); }
         public void Reverse() { InnerList.Reverse(); }
         public string Join(string sep) { return string.Join(sep, InnerList.Cast<object>()); }
         public System.Array ToBuiltin(Type t)
