@@ -120,7 +120,8 @@ public class MainCamera : MonoBehaviour
 
 	private bool MouseOnGUI(Vector3 guiPoint)
 	{
-		return hierarchyPanelRect.Contains(guiPoint) || hierarchyLabelRect.Contains(guiPoint)
+		return (hierarchyPanelRect.Contains(guiPoint) && CGUIArea.GetInstance().visible)
+			|| (hierarchyLabelRect.Contains(guiPoint) && currentTarget.name != "Center")
 			|| navJoystickRect.Contains(guiPoint) || OnMicroJoystick(guiPoint);
 	}
 
@@ -138,7 +139,6 @@ public class MainCamera : MonoBehaviour
 		if (Input.GetMouseButtonDown(0) || Input.GetMouseButtonDown(1))
 		{
 			pressPosition = Input.mousePosition;
-			mouseDragged = false;
 			bool onGUI = MouseOnGUI(guiMouse);
 			bJoystickLocked = Input.GetMouseButtonDown(0) && navJoystickRect.Contains(guiMouse);
 			bMicroNavigationJoystickLocked = Input.GetMouseButtonDown(0) && OnMicroJoystick(guiMouse);
@@ -178,11 +178,12 @@ public class MainCamera : MonoBehaviour
 			if (orbiting && !mouseDragged)
 				SelectUnderMouse();
 			orbiting = false;
+			mouseDragged = false;
 			bJoystickLocked = false;
 			bMicroNavigationJoystickLocked = false;
 		}
 		if (Input.GetMouseButtonUp(1))
-			panning = false;
+			panning = mouseDragged = false;
 
 		float scroll = Input.GetAxis("Mouse ScrollWheel");
 		isZooming = scroll != 0f && !MouseOnGUI(guiMouse);
@@ -217,20 +218,17 @@ public class MainCamera : MonoBehaviour
 	}
 
 	// A click on a part selects it as the hierarchy does: the camera flies there and the label and
-	// the decoders follow.
+	// the decoders follow. The quiz asks for the camera's part, so a click keeps it.
 	private void SelectUnderMouse()
 	{
 		RaycastHit hit;
-		if (!Physics.Raycast(GetComponent<Camera>().ScreenPointToRay(Input.mousePosition), out hit, 1000f))
+		if (sceneControl.GetQuizState() == quizState.on
+			|| !Physics.Raycast(GetComponent<Camera>().ScreenPointToRay(Input.mousePosition), out hit, 1000f))
 			return;
 		Transform target = hit.collider.transform;
 		if (target.tag == "group" || target.tag == "dummy" || target.GetComponent<Highlight>() == null)
 			return;
-		sceneControl.RestoreColor(currentTarget);
-		sceneControl.GetOriginalColor();
-		currentTarget = target;
-		StartCoroutine(sceneControl.SmoothTransition(targetPosition, currentTarget.position, mover.position));
-		sceneControl.RemoveObjectsOutsideCutoffDistance(currentTarget.position);
+		CHierarchyPanelControl.GetInstance().HandleTargetChange(target);
 	}
 
 	public virtual void LateUpdate()

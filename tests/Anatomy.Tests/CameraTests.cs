@@ -29,6 +29,16 @@ public class CameraTests
     }
 
     [Fact]
+    public void DragsOrbitWhereTheLabelAndThePanelAreNotDrawn()
+    {
+        Player.StartReady();
+        Player.Run("clickat " + Player.At("femur, L") + "\nkey R\ndrag 500 150 600 150");
+        Assert.Equal(50f, Player.Camera.GetXRot(), 1);
+        Player.Run("click tSlideButtonTexture\ndrag 100 400 200 400");
+        Assert.Equal(100f, Player.Camera.GetXRot(), 1);
+    }
+
+    [Fact]
     public void AClickOnNothingOrADragKeepsTheTarget()
     {
         Player.StartReady();

@@ -66,6 +66,8 @@ public class HierarchyTests
         var eye = GUI.LastFrame.Last(c => c.Rect.y == GUI.LastFrame.First(r => r.Text == "femur, L").Rect.y && c.Text.StartsWith("tEye"));
         Player.Run("clickat " + eye.Rect.center.x + " " + eye.Rect.center.y);
         Assert.True(GameObject.Find("femur, L").GetComponent<Renderer>().material.color.a < 1f);
+        Player.Run("drag 600 400 700 400");  // the rows stay after an orbit
+        Assert.True(Player.Shows("leg, L"));
 
         Player.Run("click Body systems");
         Assert.True(Player.Shows("Load Nervous System"));

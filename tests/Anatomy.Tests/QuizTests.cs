@@ -64,6 +64,15 @@ public class QuizTests
     }
 
     [Fact]
+    public void AClickInTheViewKeepsTheQuestionsPart()
+    {
+        StartQuiz();
+        string part = Target.name;
+        Player.Run("clickat " + Player.At(part == "tibia, L" ? "femur, L" : "tibia, L"));
+        Assert.Equal(part, Target.name);
+    }
+
+    [Fact]
     public void TheLimitedQuizAsksSkeletalPartsOnlyAndItsPurchaseButtonsOnlyOpenTheStore()
     {
         StartQuiz();
