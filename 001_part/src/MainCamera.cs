@@ -194,9 +194,10 @@ public class MainCamera : MonoBehaviour
 			xRot += RotationDirection * turntableSpeed * Time.deltaTime;
 	}
 
-	// The keys that the tooltips and help lines name.
+	// The keys that the tooltips and help lines name, unless a text field has the keyboard.
 	private void HandleKeys()
 	{
+		if (GUIUtility.keyboardControl != 0) return;
 		if (Input.GetKeyDown(KeyCode.V) && currentTarget.name != "Center") sceneControl.ChangeViewState();
 		if (Input.GetKeyDown(KeyCode.R)) StartCoroutine(sceneControl.ResetView());
 		if (Input.GetKeyDown(KeyCode.O) && currentTarget.name != "Center") sceneControl.ChangeObjectsState(currentTarget, true);

@@ -47,7 +47,7 @@ namespace UnityEngine.StandIn
                 case "drag": Drag(F(n[0]), F(n[1]), F(n[2]), F(n[3]), n.Length > 4 ? int.Parse(n[4]) : 0); break;
                 case "scroll": InputState.Scroll(F(arg)); Engine.Step(); Settle(); break;
                 case "key": InputState.Key((KeyCode)Enum.Parse(typeof(KeyCode), arg, true)); Engine.Step(); Settle(); break;
-                case "type": InputState.Type(arg.Replace("\\b", "\b")); Engine.Step(); Settle(); break;
+                case "type": foreach (char ch in arg.Replace("\\b", "\b")) { InputState.Type(ch.ToString()); InputState.Key((KeyCode)char.ToLowerInvariant(ch)); Engine.Step(); } Settle(); break;
                 case "scene": Scene(output); break;
                 case "quit": return false;
                 default: output.WriteLine("unknown command: " + cmd); break;

@@ -183,6 +183,7 @@ namespace UnityEngine
         internal static void BeginFrame()
         {
             drawing = new List<DrawnControl>();
+            GUIUtility.keyboardControl = 0;   // until the focused text field is drawn again
             if (InputState.pressed.Any(p => p)) downAt = InputState.mouse;
         }
         internal static void EndFrame() { lastFrame = drawing; }
@@ -308,6 +309,7 @@ namespace UnityEngine
                 if (maxLength >= 0 && text.Length > maxLength) text = text.Substring(0, maxLength);
                 InputState.typed = "";
             }
+            if (focusKey == key) GUIUtility.keyboardControl = textOrdinal;
             var d = Record(kind, r, C(text));
             if (d != null && focusKey == key) d.Kind += "*";
             return text;

@@ -104,6 +104,15 @@ public class CameraTests
     }
 
     [Fact]
+    public void TypingIntoATextFieldFiresNoShortcut()
+    {
+        Player.StartReady();
+        Player.Run("clickat " + Player.At("femur, L") + "\nclick Search\ntype femur");
+        Assert.Equal("femur, L", Player.Camera.currentTarget.name);
+        Assert.False(Screen.fullScreen);
+    }
+
+    [Fact]
     public void TheSlideButtonSwapsThePanelForTheMicroNavigation()
     {
         Player.StartReady();
