@@ -186,8 +186,6 @@ public static class Program
 		capsule.layer = LayerMask.NameToLayer("Ignore Raycast");
 		CapsuleCollider capsuleCollider = Add<CapsuleCollider>(capsule);
 		capsuleCollider.radius = 0.03f;
-		capsuleCollider.height = 0.9f;
-		capsuleCollider.center = new Vector3(0f, 0f, 0.45f);
 		Add<ColliderObject>(capsule).camScript = cam.GetComponent<MainCamera>();
 
 		GameObject hover = Make("LineRenderCamera");

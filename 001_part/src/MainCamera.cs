@@ -239,6 +239,10 @@ public class MainCamera : MonoBehaviour
 		Vector3 center = targetPosition + mover.position;
 		transform.rotation = rotation;
 		transform.position = center + rotation * new Vector3(0f, 0f, -distance);
+		// the see-through capsule that rides on the camera reaches to the target
+		CapsuleCollider capsule = transform.Find("ColliderObject").GetComponent<CapsuleCollider>();
+		capsule.height = distance;
+		capsule.center = new Vector3(0f, 0f, distance / 2);
 	}
 
 	// The names that sceneControl compares to pick the system's decoder.

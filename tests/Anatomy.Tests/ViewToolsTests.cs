@@ -99,6 +99,17 @@ public class ViewToolsTests
     }
 
     [Fact]
+    public void SeeThroughReachesTheTargetFromTheDefaultDistance()
+    {
+        SelectFemur();
+        Player.Run("key T");
+        Player.Camera.distance = 3f;
+        Player.Camera.SetYRot(-90);   // from below: the tibia is in the way
+        StandInConsole.Frames(10);
+        Assert.True(Alpha("tibia, L") < 0.5f);
+    }
+
+    [Fact]
     public void ThePlanesWordFollowsTheCameraAngle()
     {
         SelectFemur();
