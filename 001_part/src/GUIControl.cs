@@ -213,7 +213,7 @@ public class GUIControl : MonoBehaviour {
 		
 
 		//----< Slide Animation >
-		SlideButton = new CGUIElement(pad, Screen.height - 35, 30, 30, "Slide Button");
+		SlideButton = new CGUIElement(215 + pad, Screen.height - 35, 30, 30, "Slide Button");	//----< right of the Options button >
 		offset = 0;
 		
 		//----< Helper booleans >

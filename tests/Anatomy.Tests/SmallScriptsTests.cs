@@ -179,7 +179,7 @@ public class SmallScriptsTests
         Player.StartMain();
         Player.Run("mouse 110 748\nframes 40");
         Assert.Contains(GUI.LastFrame, c => c.Kind == "label" && c.Text == "Reset view (R)" && c.Rect.x == 122);
-        Player.Run("click Exit");
+        Player.Run("clickat 20 748");   // the left part of Exit, clear of the slide button
         Assert.True(Engine.QuitRequested);
 
         StartWith("", "WindowsWebPlayer");
