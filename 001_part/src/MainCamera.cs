@@ -120,7 +120,8 @@ public class MainCamera : MonoBehaviour
 
 	private bool MouseOnGUI(Vector3 guiPoint)
 	{
-		return hierarchyPanelRect.Contains(guiPoint) || hierarchyLabelRect.Contains(guiPoint)
+		return (hierarchyPanelRect.Contains(guiPoint) && CGUIArea.GetInstance().visible)
+			|| (hierarchyLabelRect.Contains(guiPoint) && currentTarget.name != "Center")
 			|| navJoystickRect.Contains(guiPoint) || OnMicroJoystick(guiPoint);
 	}
 
@@ -138,7 +139,6 @@ public class MainCamera : MonoBehaviour
 		if (Input.GetMouseButtonDown(0) || Input.GetMouseButtonDown(1))
 		{
 			pressPosition = Input.mousePosition;
-			mouseDragged = false;
 			bool onGUI = MouseOnGUI(guiMouse);
 			bJoystickLocked = Input.GetMouseButtonDown(0) && navJoystickRect.Contains(guiMouse);
 			bMicroNavigationJoystickLocked = Input.GetMouseButtonDown(0) && OnMicroJoystick(guiMouse);
@@ -178,11 +178,12 @@ public class MainCamera : MonoBehaviour
 			if (orbiting && !mouseDragged)
 				SelectUnderMouse();
 			orbiting = false;
+			mouseDragged = false;
 			bJoystickLocked = false;
 			bMicroNavigationJoystickLocked = false;
 		}
 		if (Input.GetMouseButtonUp(1))
-			panning = false;
+			panning = mouseDragged = false;
 
 		float scroll = Input.GetAxis("Mouse ScrollWheel");
 		isZooming = scroll != 0f && !MouseOnGUI(guiMouse);
@@ -193,9 +194,10 @@ public class MainCamera : MonoBehaviour
 			xRot += RotationDirection * turntableSpeed * Time.deltaTime;
 	}
 
-	// The keys that the tooltips and help lines name.
+	// The keys that the tooltips and help lines name, unless a text field has the keyboard.
 	private void HandleKeys()
 	{
+		if (GUIUtility.keyboardControl != 0) return;
 		if (Input.GetKeyDown(KeyCode.V) && currentTarget.name != "Center") sceneControl.ChangeViewState();
 		if (Input.GetKeyDown(KeyCode.R)) StartCoroutine(sceneControl.ResetView());
 		if (Input.GetKeyDown(KeyCode.O) && currentTarget.name != "Center") sceneControl.ChangeObjectsState(currentTarget, true);
@@ -217,20 +219,17 @@ public class MainCamera : MonoBehaviour
 	}
 
 	// A click on a part selects it as the hierarchy does: the camera flies there and the label and
-	// the decoders follow.
+	// the decoders follow. The quiz asks for the camera's part, so a click keeps it.
 	private void SelectUnderMouse()
 	{
 		RaycastHit hit;
-		if (!Physics.Raycast(GetComponent<Camera>().ScreenPointToRay(Input.mousePosition), out hit, 1000f))
+		if (sceneControl.GetQuizState() == quizState.on
+			|| !Physics.Raycast(GetComponent<Camera>().ScreenPointToRay(Input.mousePosition), out hit, 1000f))
 			return;
 		Transform target = hit.collider.transform;
 		if (target.tag == "group" || target.tag == "dummy" || target.GetComponent<Highlight>() == null)
 			return;
-		sceneControl.RestoreColor(currentTarget);
-		sceneControl.GetOriginalColor();
-		currentTarget = target;
-		StartCoroutine(sceneControl.SmoothTransition(targetPosition, currentTarget.position, mover.position));
-		sceneControl.RemoveObjectsOutsideCutoffDistance(currentTarget.position);
+		CHierarchyPanelControl.GetInstance().HandleTargetChange(target);
 	}
 
 	public virtual void LateUpdate()
@@ -240,6 +239,10 @@ public class MainCamera : MonoBehaviour
 		Vector3 center = targetPosition + mover.position;
 		transform.rotation = rotation;
 		transform.position = center + rotation * new Vector3(0f, 0f, -distance);
+		// the see-through capsule that rides on the camera reaches to the target
+		CapsuleCollider capsule = transform.Find("ColliderObject").GetComponent<CapsuleCollider>();
+		capsule.height = distance;
+		capsule.center = new Vector3(0f, 0f, distance / 2);
 	}
 
 	// The names that sceneControl compares to pick the system's decoder.

@@ -50,7 +50,7 @@ namespace UnityEngine.StandIn
                     KeyCode key;
                     if (!Enum.TryParse(arg, true, out key)) { output.WriteLine("unknown key: " + arg); break; }
                     InputState.Key(key); Engine.Step(); Settle(); break;
-                case "type": InputState.Type(arg.Replace("\\b", "\b")); Engine.Step(); Settle(); break;
+                case "type": foreach (char ch in arg.Replace("\\b", "\b")) { InputState.Type(ch.ToString()); InputState.Key((KeyCode)char.ToLowerInvariant(ch)); Engine.Step(); } Settle(); break;
                 case "scene": Scene(output); break;
                 case "send":
                     // the object's name may hold spaces: the method is the last word
