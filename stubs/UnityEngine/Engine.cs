@@ -536,14 +536,14 @@ namespace UnityEngine
         public static float GetStreamProgressForLevel(string name) { return Engine.LevelExists(name) ? Math.Min(1f, Time.time / 2f) : 0f; }
     }
 
-    public struct Resolution { public int width, height, refreshRate; }
+    public struct Resolution { public int width; }
 
     public static class Screen
     {
         public static int width { get; private set; } = 1024;
         public static int height { get; private set; } = 768;
         public static bool fullScreen { get; set; }
-        public static Resolution currentResolution { get { return new Resolution { width = width, height = height, refreshRate = 60 }; } }
+        public static Resolution currentResolution { get { return new Resolution { width = width }; } }
         public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
     }
 

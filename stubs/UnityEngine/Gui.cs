@@ -39,8 +39,6 @@ namespace UnityEngine
     public class RectOffset
     {
         public int left, right, top, bottom;
-        public RectOffset() { }
-        public RectOffset(int left, int right, int top, int bottom) { this.left = left; this.right = right; this.top = top; this.bottom = bottom; }
         public int horizontal { get { return left + right; } }
         public int vertical { get { return top + bottom; } }
     }
@@ -48,7 +46,6 @@ namespace UnityEngine
     [Serializable]
     public class GUIStyleState
     {
-        public Texture2D background;
         public Color textColor = Color.black;
     }
 
@@ -117,7 +114,6 @@ namespace UnityEngine
             GUI.matrix = Matrix4x4.TRS(new Vector3(p.x, p.y, 0), Quaternion.identity, new Vector3(scale.x, scale.y, 1))
                 * Matrix4x4.TRS(new Vector3(-p.x, -p.y, 0), Quaternion.identity, Vector3.one) * GUI.matrix;
         }
-        public static int hotControl { get; set; }
         public static int keyboardControl { get; set; }
     }
 

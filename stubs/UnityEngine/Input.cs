@@ -137,11 +137,6 @@ namespace UnityEngine
         public KeyCode keyCode { get; set; }
         public char character { get; set; }
         public Vector2 delta { get; set; }
-        public bool shift { get; set; }
-        public bool control { get; set; }
-        public bool alt { get; set; }
-        public bool isMouse { get { return type <= EventType.MouseDrag; } }
-        public bool isKey { get { return type == EventType.KeyDown || type == EventType.KeyUp; } }
         /// <summary>In the coordinates of the current GUI group and matrix.</summary>
         public Vector2 mousePosition { get { return GUI.ScreenToLocal(mouseScreen); } set { mouseScreen = value; } }
         public void Use() { type = EventType.Used; }

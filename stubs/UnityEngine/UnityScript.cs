@@ -13,9 +13,8 @@ namespace UnityScript.Lang
     {
         public Array() { }
         public Array(IEnumerable items) { foreach (var i in items) InnerList.Add(i); }
-        public Array(params object[] items) { foreach (var i in items) InnerList.Add(i); }
         public static implicit operator Array(System.Array a) { return new Array((IEnumerable)a); }
-        public int length { get { return Count; } set { while (Count > value) RemoveAt(Count - 1); while (Count < value) InnerList.Add(null); } }
+        public int length { get { return Count; } }
         public object this[int i] { get { return InnerList[i]; } set { InnerList[i] = value; } }
         public int Add(object o) { return InnerList.Add(o); }
         public int Push(object o) { InnerList.Add(o); return Count; }
