@@ -3,7 +3,7 @@
  */
 public enum ETransparentLevel
 {
-	kEOpaqueLevel,
 	kEWhiteMisticLevel,
-	kEBlackMisticLevel
+	kEBlackMisticLevel,
+	kEOpaqueLevel
 }

@@ -99,6 +99,22 @@ public class ViewToolsTests
     }
 
     [Fact]
+    public void HiddenObstructionsComeBackInTheNormalViewButNotInTheIsolateView()
+    {
+        SelectFemur();
+        Player.Run("key T\nkey T\nmouse 900 700");
+        Player.Camera.SetYRot(-90); StandInConsole.Frames(5);
+        Assert.False(Shown("tibia, L"));
+        Player.Camera.SetYRot(0); StandInConsole.Frames(5);
+        Assert.True(Shown("tibia, L"));
+
+        Player.Run("key V\nkey V");  // isolate: turning the camera shows nothing that isolation hid
+        Player.Camera.SetYRot(-90); StandInConsole.Frames(5);
+        Player.Camera.SetYRot(0); StandInConsole.Frames(5);
+        Assert.False(Shown("tibia, L") || Shown("patela, L"));
+    }
+
+    [Fact]
     public void ThePlanesWordFollowsTheCameraAngle()
     {
         SelectFemur();
