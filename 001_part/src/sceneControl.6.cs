@@ -219,7 +219,8 @@ public partial class sceneControl : MonoBehaviour
 				if (self_.fadingComplete)
 				{
 					self_.fadingComplete = false;
-					if (col != null)
+					// the see-through's fade keeps the part's own alpha, which the fade-in brings back
+					if (col != null && (self_.currentSeeThroughState != (int)ETransparencyTag.kEIntelligentSeeThrough || col.transform == self_.cam.currentTarget))
 					{
 						highlight.AlphaValue = col.GetComponent<Renderer>().material.color.a;
 					}

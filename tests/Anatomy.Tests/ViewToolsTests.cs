@@ -87,6 +87,8 @@ public class ViewToolsTests
         StandInConsole.Frames(10);
         Assert.True(Alpha("fibula, L") < 0.5f);
         Assert.Equal(1f, Alpha("femur, L"), 2);
+        Player.Camera.SetXRot(0); StandInConsole.Frames(10);
+        Assert.Equal(1f, Alpha("fibula, L"), 2);   // out of the way: solid again
 
         Player.Run("key T");          // hide what is in the way
         Player.Camera.SetXRot(0); StandInConsole.Frames(5);
