@@ -283,9 +283,9 @@ public class LabelControl : MonoBehaviour
 		
 		Rect rect = new Rect(Label.rPosX, Label.rPosY, Label.rWidth, Label.rHeight);
 		
-		if(!bMaxExpanded && !expanded)
+		if(!bMaxExpanded)
 		{
-			if( rect.Contains(mousePos))
+			if( rect.Contains(mousePos) && !expanded)
 			{
 				StartCoroutine(ExpandLabel(currentExpandValue));
 			}
@@ -716,6 +716,8 @@ public class LabelControl : MonoBehaviour
 				// Draw the main Lab
 				GUI.Label(ObjectNameLabel.GetRectangle(), systemName, LabelStyle);
 				
+				if (GUI.Button(ToggleLabelButton.GetRectangle(), tExpandButtonTexture, Style.LABEL_TOGGLE_HIERARCHY))
+					ToggleLabel();
 				
 				if(expanded && !camScript.mouseDragged && !camScript.isZooming)
 				Hierarchy.Start();  

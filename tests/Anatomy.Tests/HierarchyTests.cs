@@ -72,6 +72,18 @@ public class HierarchyTests
     }
 
     [Fact]
+    public void TheLabelsExpandButtonOpensItsOwnSystemsListAndSearch()
+    {
+        Player.StartReady();
+        Player.Run("clickat " + Player.At("femur, L"));
+        var button = GUI.LastFrame.First(c => c.Owner == "LabelControl" && c.Text == "tExpandButtonTexture");
+        Player.Run("mouse " + button.Rect.center.x + " " + button.Rect.center.y + "\nclick tExpandButtonTexture");
+        Assert.Contains(GUI.LastFrame, c => c.Owner == "LabelControl" && c.Text == "Search");
+        Player.Run("click Body systems");
+        Assert.Contains(GUI.LastFrame, c => c.Owner == "LabelControl" && c.Text == "Load Nervous System");
+    }
+
+    [Fact]
     public void SearchNeedsThreeLettersAndFindsOnlyLoadedSystems()
     {
         Player.StartReady();

@@ -150,9 +150,14 @@ public class ViewToolsTests
     {
         SelectFemur();
         var label = GUI.LastFrame.First(c => c.Owner == "LabelControl" && c.Text == "femur, L");
+        Player.Run("mouse " + (label.Rect.x + 120) + " " + (label.Rect.y + 10));   // hovered, the label grows
+        label = GUI.LastFrame.First(c => c.Owner == "LabelControl" && c.Text == "femur, L");
         Player.Run("mouse " + (label.Rect.x + 120) + " " + (label.Rect.y + 45));
         Assert.True(Player.Shows("tIsolateGroup") && Player.Shows("tRegionDecrease"));
         StandInConsole.Frames(40);
         Assert.Contains(GUI.LastFrame, c => c.Kind == "label" && c.Text == "Object state (O)");
+        Player.Run("mouse 900 600");
+        StandInConsole.Frames(20);
+        Assert.Equal(30f, GUI.LastFrame.First(c => c.Owner == "LabelControl" && c.Kind == "box").Rect.height);
     }
 }
