@@ -249,6 +249,7 @@ public class GUIControl : MonoBehaviour {
 		StartCoroutine(sceneControl.GetBrowserInfoFromHTML());  //get browserinfo from html
 
 		bFullscreenTooltipTimerStart = true;
+		HelpSystemScript.SetActive(true);	//----< the help line shows its texts >
 	}
 
 	public virtual  void  FullscreenTooltip (){

@@ -239,7 +239,7 @@ public partial class sceneControl : MonoBehaviour {
 			}
 			else
 			{
-				HelpSystemScript.SetLabel("Cycle through view states (R)");
+				HelpSystemScript.SetLabel("Cycle through view states (V)");
 				
 				if (bForward)
 					currentViewState++;

@@ -20,6 +20,7 @@ public class ViewToolsTests
     {
         SelectFemur();
         Player.Run("click View states (V)");
+        Assert.True(Player.Shows("Cycle through view states (V)"));   // the help line
         Assert.True(Shown("femur, L") && Shown("tibia, L") && Shown("patela, L"));
         Assert.False(Shown("Abdomen"));
         Player.Run("click View states (V)");
@@ -82,6 +83,8 @@ public class ViewToolsTests
     public void SeeThroughFadesOrHidesWhatLiesBeforeTheTargetUntilItIsTurnedOff()
     {
         Player.StartReady();
+        Player.Run("key T");
+        Assert.True(Player.Shows("You have to select an object first"));
         Player.Run("click Skeletal System\nclick leg, L\nclick tibia, L\nkey T\nmouse 900 700");
         Player.Camera.SetXRot(-90);   // looking along the leg from outside: the fibula is in the way
         StandInConsole.Frames(10);
