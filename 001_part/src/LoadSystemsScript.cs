@@ -453,7 +453,7 @@ public class LoadSystemsScript : MonoBehaviour {
 
         if (panel == true)
         {
-            if (GUI.Button(SearchButton.GetRectangle(), SEARCH_LABEL, LABEL_STYLE))
+            if (GUI.Button(SearchButton.GetRectangle(), LABEL.SMALL_item_search, LABEL_STYLE))
             {
                 show = !show;
                 showSearchEditBox = true;

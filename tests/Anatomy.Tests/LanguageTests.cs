@@ -14,6 +14,7 @@ public class LanguageTests
         Player.StartMain();
         Player.Run("click Spanish");
         Assert.True(Player.Shows("Sistema esquelético"));
+        Assert.True(Player.Shows("Buscar"));     // the panel's Search button
         Assert.True(Player.Shows("Selected language : spanish"));
 
         Player.Run("click Dont show this dialog again");
