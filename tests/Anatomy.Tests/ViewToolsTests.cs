@@ -20,6 +20,7 @@ public class ViewToolsTests
     {
         SelectFemur();
         Player.Run("click View states (V)");
+        Assert.True(Player.Shows("Cycle through view states (V)"));   // the help line
         Assert.True(Shown("femur, L") && Shown("tibia, L") && Shown("patela, L"));
         Assert.False(Shown("Abdomen"));
         Player.Run("click View states (V)");
@@ -82,11 +83,15 @@ public class ViewToolsTests
     public void SeeThroughFadesOrHidesWhatLiesBeforeTheTargetUntilItIsTurnedOff()
     {
         Player.StartReady();
+        Player.Run("key T");
+        Assert.True(Player.Shows("You have to select an object first"));
         Player.Run("click Skeletal System\nclick leg, L\nclick tibia, L\nkey T\nmouse 900 700");
         Player.Camera.SetXRot(-90);   // looking along the leg from outside: the fibula is in the way
         StandInConsole.Frames(10);
         Assert.True(Alpha("fibula, L") < 0.5f);
         Assert.Equal(1f, Alpha("femur, L"), 2);
+        Player.Camera.SetXRot(0); StandInConsole.Frames(10);
+        Assert.Equal(1f, Alpha("fibula, L"), 2);   // out of the way: solid again
 
         Player.Run("key T");          // hide what is in the way
         Player.Camera.SetXRot(0); StandInConsole.Frames(5);
@@ -107,6 +112,22 @@ public class ViewToolsTests
         Player.Camera.SetYRot(-90);   // from below: the tibia is in the way
         StandInConsole.Frames(10);
         Assert.True(Alpha("tibia, L") < 0.5f);
+    }
+
+    [Fact]
+    public void HiddenObstructionsComeBackInTheNormalViewButNotInTheIsolateView()
+    {
+        SelectFemur();
+        Player.Run("key T\nkey T\nmouse 900 700");
+        Player.Camera.SetYRot(-90); StandInConsole.Frames(5);
+        Assert.False(Shown("tibia, L"));
+        Player.Camera.SetYRot(0); StandInConsole.Frames(5);
+        Assert.True(Shown("tibia, L"));
+
+        Player.Run("key V\nkey V");  // isolate: turning the camera shows nothing that isolation hid
+        Player.Camera.SetYRot(-90); StandInConsole.Frames(5);
+        Player.Camera.SetYRot(0); StandInConsole.Frames(5);
+        Assert.False(Shown("tibia, L") || Shown("patela, L"));
     }
 
     [Fact]
@@ -143,9 +164,14 @@ public class ViewToolsTests
     {
         SelectFemur();
         var label = GUI.LastFrame.First(c => c.Owner == "LabelControl" && c.Text == "femur, L");
+        Player.Run("mouse " + (label.Rect.x + 120) + " " + (label.Rect.y + 10));   // hovered, the label grows
+        label = GUI.LastFrame.First(c => c.Owner == "LabelControl" && c.Text == "femur, L");
         Player.Run("mouse " + (label.Rect.x + 120) + " " + (label.Rect.y + 45));
         Assert.True(Player.Shows("tIsolateGroup") && Player.Shows("tRegionDecrease"));
         StandInConsole.Frames(40);
         Assert.Contains(GUI.LastFrame, c => c.Kind == "label" && c.Text == "Object state (O)");
+        Player.Run("mouse 900 600");
+        StandInConsole.Frames(20);
+        Assert.Equal(30f, GUI.LastFrame.First(c => c.Owner == "LabelControl" && c.Kind == "box").Rect.height);
     }
 }
