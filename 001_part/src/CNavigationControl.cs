@@ -414,7 +414,7 @@ public class CNavigationControl
     public virtual void DrawAdditionalCameraButtons()
     {
         if (GUI.Button(IsolateButton.GetRectangle(), new GUIContent(tStateTexture, LABEL.SMALL_item_view_states),
-                Style.NAV_BUTTONUP) && camScript.currentTarget.name != "Center") sceneControl.ChangeViewState();
+                Style.NAV_BUTTONUP)) sceneControl.ChangeViewState();
         if (GUI.Button(ResetCameraButton.GetRectangle(), new GUIContent(tResetCamera, LABEL.SMALL_item_groups),
                 Style.NAV_BUTTONMIDDLE) && camScript.currentTarget.name != "Center")
             sceneControl.IsolateGroupsFromSystem();

@@ -198,7 +198,7 @@ public class MainCamera : MonoBehaviour
 	private void HandleKeys()
 	{
 		if (GUIUtility.keyboardControl != 0) return;
-		if (Input.GetKeyDown(KeyCode.V) && currentTarget.name != "Center") sceneControl.ChangeViewState();
+		if (Input.GetKeyDown(KeyCode.V)) sceneControl.ChangeViewState();
 		if (Input.GetKeyDown(KeyCode.R)) StartCoroutine(sceneControl.ResetView());
 		if (Input.GetKeyDown(KeyCode.O) && currentTarget.name != "Center") sceneControl.ChangeObjectsState(currentTarget, true);
 		if (Input.GetKeyDown(KeyCode.T))

@@ -35,6 +35,8 @@ public class ViewToolsTests
         Assert.Equal("Center", Player.Camera.currentTarget.name);
         Assert.Equal(0f, Player.Camera.GetXRot());
         Assert.Equal(3f, Player.Camera.distance, 2);
+        Player.Run("click View states (V)");   // nothing selected
+        Assert.True(Player.Shows("You have to select an object first"));
     }
 
     [Fact]
