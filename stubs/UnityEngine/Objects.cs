@@ -253,10 +253,9 @@ namespace UnityEngine
     {
         public Shader shader { get; set; }
         public Color color { get; set; } = Color.white;
-        public Texture mainTexture { get; set; }
         public Material(string shaderSource) { shader = new Shader { name = shaderSource }; name = "Material"; }
         public Material(Shader s) { shader = s; name = s != null ? s.name : "Material"; }
-        public Material(Material m) { shader = m.shader; color = m.color; mainTexture = m.mainTexture; name = m.name; }
+        public Material(Material m) { shader = m.shader; color = m.color; name = m.name; }
         public bool SetPass(int pass) { return true; }
     }
 
