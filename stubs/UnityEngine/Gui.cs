@@ -137,7 +137,6 @@ namespace UnityEngine
         public static Color contentColor { get; set; } = Color.white;
         public static Color backgroundColor { get; set; } = Color.white;
         public static bool enabled { get; set; } = true;
-        public static int depth { get; set; }
         public static string tooltip { get; set; } = "";
         public static GUISkin skin { get { return currentSkin; } set { currentSkin = value ?? defaultSkin; } }
 
@@ -161,7 +160,7 @@ namespace UnityEngine
             owner = mb.GetType().Name; textOrdinal = 0; groups.Clear();
             matrix = Matrix4x4.identity; color = contentColor = backgroundColor = Color.white; enabled = true; tooltip = ""; currentSkin = defaultSkin;
         }
-        // As the engine does, the script's windows run after its OnGUI, each with the matrix, groups and depth of its GUI.Window call.
+        // As the engine does, the script's windows run after its OnGUI, each with the matrix and groups of its GUI.Window call.
         internal static void EndBehaviour()
         {
             try { foreach (var w in windows) w(); }
@@ -315,8 +314,8 @@ namespace UnityEngine
         public static Rect Window(int id, Rect r, WindowFunction func, GUIContent content, GUIStyle style)
         {
             Record("window", r, content);
-            var at = groups.ToList(); var m = matrix; int d = depth;
-            windows.Add(() => { groups.Clear(); groups.AddRange(at); matrix = m; depth = d; PushGroup(r, Vector2.zero); func(id); });
+            var at = groups.ToList(); var m = matrix;
+            windows.Add(() => { groups.Clear(); groups.AddRange(at); matrix = m; PushGroup(r, Vector2.zero); func(id); });
             return r;
         }
         public static void DragWindow() { }
