@@ -45,12 +45,14 @@ public class MainCamera : MonoBehaviour
 	private Vector3 pressPosition;
 	private bool orbiting;
 	private bool panning;
+	private CapsuleCollider seeThroughCapsule;
 
 	public virtual void Awake()
 	{
 		mover = GameObject.Find("Mover").transform;
 		sceneControl = (sceneControl)GameObject.Find("sceneControl2").GetComponent(typeof(sceneControl));
 		HelpSystemScript = GameObject.Find("GUIHelpSystem").GetComponent<HelpSystemScript>();
+		seeThroughCapsule = transform.Find("ColliderObject").GetComponent<CapsuleCollider>();
 		if (currentTarget == null)
 			currentTarget = GameObject.FindWithTag("dummy").transform;
 		targetPosition = currentTarget.position;
@@ -240,9 +242,8 @@ public class MainCamera : MonoBehaviour
 		transform.rotation = rotation;
 		transform.position = center + rotation * new Vector3(0f, 0f, -distance);
 		// the see-through capsule that rides on the camera reaches to the target
-		CapsuleCollider capsule = transform.Find("ColliderObject").GetComponent<CapsuleCollider>();
-		capsule.height = distance;
-		capsule.center = new Vector3(0f, 0f, distance / 2);
+		seeThroughCapsule.height = distance;
+		seeThroughCapsule.center = new Vector3(0f, 0f, distance / 2);
 	}
 
 	// The names that sceneControl compares to pick the system's decoder.
