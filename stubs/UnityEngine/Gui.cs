@@ -131,6 +131,7 @@ namespace UnityEngine
         static string owner = "", nextName, focusName, focusKey;
         static int textOrdinal;
         static Vector2 downAt;
+        static Rect? window;   // the screen rectangle of the window whose function runs
 
         public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;
         public static Color color { get; set; } = Color.white;
@@ -164,7 +165,7 @@ namespace UnityEngine
         internal static void EndBehaviour()
         {
             try { foreach (var w in windows) w(); }
-            finally { windows.Clear(); groups.Clear(); }
+            finally { windows.Clear(); groups.Clear(); window = null; }
         }
 
         internal static Vector2 GroupOffset { get { return groups.Count == 0 ? Vector2.zero : groups[groups.Count - 1].offset; } }
@@ -197,6 +198,12 @@ namespace UnityEngine
             return local.Contains(gui - GroupOffset);
         }
 
+        // A window floats above the other controls: a point inside a window drawn in the last frame reaches only that window's controls.
+        static bool Covered(Vector2 screen)
+        {
+            return lastFrame.Any(d => d.Kind == "window" && d.Rect.Contains(screen)) && !(window.HasValue && window.Value.Contains(screen));
+        }
+
         static DrawnControl Record(string kind, Rect local, GUIContent content)
         {
             var name = nextName; nextName = null;
@@ -211,7 +218,7 @@ namespace UnityEngine
         {
             var e = Event.current;
             if (!enabled || e.type != EventType.MouseUp || e.button != 0) return false;
-            if (!Inside(local, InputState.mouse) || !Inside(local, downAt)) return false;
+            if (!Inside(local, InputState.mouse) || !Inside(local, downAt) || Covered(InputState.mouse)) return false;
             e.Use();
             return true;
         }
@@ -239,7 +246,7 @@ namespace UnityEngine
         public static bool RepeatButton(Rect r, GUIContent content, GUIStyle style)
         {
             Record("repeatbutton", r, content);
-            return enabled && InputState.held[0] && Inside(r, InputState.mouse) && Inside(r, downAt);
+            return enabled && InputState.held[0] && Inside(r, InputState.mouse) && Inside(r, downAt) && !Covered(InputState.mouse);
         }
         public static bool RepeatButton(Rect r, Texture image, GUIStyle style) { return RepeatButton(r, C(image), style); }
 
@@ -257,7 +264,7 @@ namespace UnityEngine
             text = text ?? "";
             if (name != null && name == focusName) focusKey = key;
             var e = Event.current;
-            if (enabled && e.type == EventType.MouseDown && Inside(r, InputState.mouse)) { focusKey = key; focusName = name; }
+            if (enabled && e.type == EventType.MouseDown && Inside(r, InputState.mouse) && !Covered(InputState.mouse)) { focusKey = key; focusName = name; }
             if (focusKey == key && InputState.typed.Length > 0)
             {
                 foreach (char ch in InputState.typed)
@@ -313,9 +320,9 @@ namespace UnityEngine
         public static Rect Window(int id, Rect r, WindowFunction func, string text, GUIStyle style) { return Window(id, r, func, C(text), style); }
         public static Rect Window(int id, Rect r, WindowFunction func, GUIContent content, GUIStyle style)
         {
-            Record("window", r, content);
+            var d = Record("window", r, content);
             var at = groups.ToList(); var m = matrix;
-            windows.Add(() => { groups.Clear(); groups.AddRange(at); matrix = m; PushGroup(r, Vector2.zero); func(id); });
+            windows.Add(() => { groups.Clear(); groups.AddRange(at); matrix = m; window = d?.Rect; PushGroup(r, Vector2.zero); func(id); });
             return r;
         }
         public static void DragWindow() { }

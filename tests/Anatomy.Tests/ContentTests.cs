@@ -116,6 +116,26 @@ public class ContentTests
     }
 
     [Fact]
+    public void AClickInsideTheMenusWindowReachesOnlyTheWindowNotTheHierarchyRowUnderIt()
+    {
+        ContentServer.Use();
+        Player.StartReady();
+        Select("Skeletal System", "leg, L", "femur, L");
+        Player.Run("click Body systems");
+        Select("Muscular System", "Neck", "m. longus capitis, L");
+        Player.Run("click Data\nclick Image\nframes 20");
+        Assert.True(File.Exists(Data("extra_data/skeletal_valbefen.xml")));
+        Player.Run("click Globe_texture");
+        Assert.True(Player.Shows("Change language"));
+        Assert.Equal("m. longus capitis, L", Player.Camera.currentTarget.name);
+        Player.Run("click German\nframes 90");   // the language buttons are off for three seconds
+        Assert.True(Player.Shows("Daten"));
+        Player.Run("click Aktualisieren\nframes 60");
+        Assert.False(File.Exists(Data("extra_data/skeletal_valbefen.xml")));
+        Assert.False(File.Exists(Data("images_skeletal/femur__L.jpg")));
+    }
+
+    [Fact]
     public void TheNewsPanelShowsTheServersNewsAndSlides()
     {
         ContentServer.Use();
