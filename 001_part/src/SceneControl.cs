@@ -489,6 +489,7 @@ public partial class sceneControl : MonoBehaviour {
 			if (child.tag != "group" && child.tag != "microlabel")
 			{
 				
+				RestoreObjectAlpha(child);
 				StartCoroutine(new FadeInGenerator(child.GetComponent<Collider>(), this).GetEnumerator());
 				child.GetComponent<Renderer>().enabled = false;
 				child.gameObject.layer = 2;

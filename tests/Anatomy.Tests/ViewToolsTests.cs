@@ -61,11 +61,19 @@ public class ViewToolsTests
     public void ALungLobeChangesWithItsWholeLung()
     {
         Player.StartReady();
-        Player.Run("click Load Respiratory System");
-        Player.Scene.MakeObjectTransparent(GameObject.Find("superior lobe, L").transform);
-        StandInConsole.Frames(20);
-        Assert.True(Alpha("superior lobe, L") < 1f && Alpha("inferior lobe, L") < 1f);
-        Assert.Equal(1f, Alpha("bronchus principalis, L"), 2);
+        Player.Run("click Load Respiratory System\nclick Pulmo Sinister\nclick superior lobe, L\nframes 20");
+        Assert.Equal("superior lobe, L", Player.Camera.currentTarget.name);
+        // the whole lung cycles solid -> transparent -> hidden -> solid -> transparent
+        foreach (var alpha in new[] { 0.3f, 0f, 1f, 0.3f })
+        {
+            Player.Run("click Object state (O)\nmouse 600 700\nframes 20");
+            foreach (var lobe in new[] { "superior lobe, L", "inferior lobe, L" })
+            {
+                Assert.Equal(alpha > 0, Shown(lobe));
+                if (alpha > 0) Assert.Equal(alpha, Alpha(lobe), 2);
+            }
+            Assert.Equal(1f, Alpha("bronchus principalis, L"), 2);
+        }
     }
 
     [Fact]
