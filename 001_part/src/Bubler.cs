@@ -23,6 +23,7 @@ public class Bubler : MonoBehaviour {
 			GUI.color = Color.black;
 			GUI.Label(new Rect(to.x, to.y, tSize.x, tSize.y), title, style);
 			GUI.color = tempGUIcolor;
+			Object.Destroy(boxTexture);
 		}
 		
 	}
