@@ -597,7 +597,7 @@ public class CHierarchyControl
                     {
                         if (list[ii].parent.name != "ROOT")
                         {
-                            startTransform = list[ii];
+                            startTransform = list[ii].parent;
                             bBrowsingMode = true;
                             bBrowsingModeObjects = false;
                         }
@@ -684,7 +684,7 @@ public class CHierarchyControl
                 else
                 {
                     if ((GUI.Button(new Rect(35, (i * (4 * pad)), wLabelScrollable - 25, hLabelScrollable),
-                            obj.name + "TEST", bGUIStyle.HierarchyWhiteLabel)))
+                            obj.name, bGUIStyle.HierarchyWhiteLabel)))
                     {
                         bBrowsingMode = false;
                         bBrowsingModeObjects = false;
