@@ -498,7 +498,7 @@ public virtual void  DisplayBrowsingHierarchyTree ( Transform start  ){
 				tmp = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, tmp), string.Empty);
 				if (GUI.Button(new Rect((7 * pad), (i * (4 * pad)), (this.wGroupLabelButton - (5 * this.pad)), this.hLabelScrollable), (tmp).ToString(), this.groupStyle))
 					if (this.list[i].parent.name != "ROOT"){
-						this.startTransform=this.list[i]
+						this.startTransform=this.list[i].parent
 						; this.bBrowsingMode=true
 						; this.bBrowsingModeObjects=false
 						;}
@@ -593,7 +593,6 @@ public virtual void  Search (){
 
 		for (int i = 0; i < this.queryMatches.Count; i++){
 			this.scrollViewVector = GUI.BeginScrollView(new Rect(10, (int)this.HierarchyTree.GetY(), this.HierarchyTree.GetWidth(), this.HierarchyTree.GetHeight()), this.scrollViewVector, new Rect(10, 0, (int)(this.HierarchyTree.GetWidth() - (4 * this.pad)), this.heightOfScrolalbleArea));
-			if (this.queryMatches[i].GetComponent<Renderer>().enabled){
 
 				string tmp =string.Empty;				
 				tmp = string.Empty;
@@ -628,6 +627,7 @@ public virtual void  Search (){
 				if(tmp =="none")
 					tmp= (((DECODER_UNINARY__)GameObject.Find("MainCamera").GetComponent( typeof( DECODER_UNINARY__ )))).DECODER_LANG(this.queryMatches[i].name);				
 					
+			if (this.queryMatches[i].GetComponent<Renderer>().enabled){
 				if (GUI.Button(new Rect(35, (i * (4 * pad)), (this.wLabelScrollable - 25), this.hLabelScrollable), tmp, this.bGUIStyle.HierarchyWhiteLabel)){
 				                               
 					this.bBrowsingMode = false;
@@ -638,7 +638,7 @@ public virtual void  Search (){
 				this.addEyeButton(this.queryMatches[i].transform, i, false);
 				}
 			else{
-				if (GUI.Button(new Rect(35, (i * (4 * pad)), (this.wLabelScrollable - 25), this.hLabelScrollable), (this.queryMatches[i].name), this.bGUIStyle.HierarchyWhiteLabel)){
+				if (GUI.Button(new Rect(35, (i * (4 * pad)), (this.wLabelScrollable - 25), this.hLabelScrollable), tmp, this.bGUIStyle.HierarchyWhiteLabel)){
 					this.bBrowsingMode = false;
 					this.bBrowsingModeObjects = false;
 					this.HandleTargetChange(this.queryMatches[i].transform);
@@ -754,13 +754,14 @@ public virtual void  DisplaySearchBox (){
 				}
 			}
 		else{
+			string prevQuery = this.SearchBox.GetLabel();
 			GUI.SetNextControlName("SearchBox");
 			this.SearchBox.SetLabel(GUI.TextField(this.SearchBox.GetRectangle(), this.SearchBox.GetLabel(), 50));
 			int tmp = this.SearchBox.GetLabel().Length;
 
 			if (tmp > 2){
 				
-				if (this.new_keydown != tmp)
+				if (this.new_keydown != tmp || prevQuery != this.SearchBox.GetLabel())
 					this.new_keydown_ACTIVE = 1;
 				this.Search();
 				this.new_keydown = tmp;

@@ -58,6 +58,9 @@ public class HierarchyTests
         Player.Run("click leg, L");          // a group row opens the group
         Assert.True(Player.Shows("femur, L"));
         Assert.Equal("Center", Player.Camera.currentTarget.name);
+        Player.Run("click leg, L");          // the open group's header goes up to its parent
+        Assert.False(Player.Shows("femur, L"));
+        Player.Run("click leg, L");
 
         Player.Run("mouse 100 " + (GUI.LastFrame.First(c => c.Text == "tibia, L").Rect.center.y));
         Assert.Equal("tibia, L", GameObject.Find("GUIHelpSystem").GetComponent<HelpSystemScript>().HOVER_TEXT);
@@ -97,6 +100,8 @@ public class HierarchyTests
         Assert.False(Player.Shows("femur, L"));
         Player.Run("type m");
         Assert.True(Player.Shows("femur, L"));
+        Player.Run("type \\b\\b\\bpat");   // another query of the same length searches again
+        Assert.True(Player.Shows("patela, L"));
 
         Player.Run("type \\b\\b\\bpud");
         Assert.False(Player.Shows("n. pudendus, R"));
