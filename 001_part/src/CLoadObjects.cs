@@ -68,7 +68,7 @@ public class CLoadObjects {
 			GUI.EndGroup();
     	} else {
 		    GUI.BeginGroup ( rGroup );	      	
-      		CheckLoadingProgress();
+      		this.TrackingControl.StartCoroutine( CheckLoadingProgress() );
       	
       		//Progress Bar
       		if ( this.wProgress > 0 && this.wProgress < 200 ) {
