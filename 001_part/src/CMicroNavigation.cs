@@ -99,9 +99,9 @@ public class CMicroNavigation {
 		
 		//Rotation Buttons
 		RotateLeftButton = new CGUIElement(0, ( Group.GetHeight() / 2 ) - ( BUTTON_HEIGHT_VERTICAL / 2 ) - 15, BUTTON_WIDTH_VERTICAL, BUTTON_HEIGHT_VERTICAL,tRotateLeftButton); 
-		RotateUpButton = new CGUIElement( (Group.GetWidth()/2 - BUTTON_WIDTH_HORIZONTAL/2), 0, BUTTON_WIDTH_HORIZONTAL, BUTTON_HEIGHT_HORIZONTAL, tRotateLeftButton );
-		RotateRightButton = new CGUIElement( Group.GetWidth() - BUTTON_WIDTH_VERTICAL ,( Group.GetHeight() / 2 ) - ( BUTTON_HEIGHT_VERTICAL / 2 ) - 15, BUTTON_WIDTH_VERTICAL, BUTTON_HEIGHT_VERTICAL,tRotateLeftButton);
-		RotateDownButton = new CGUIElement( Group.GetWidth()/2 - BUTTON_WIDTH_HORIZONTAL/2, Group.GetHeight()-30-BUTTON_HEIGHT_HORIZONTAL, BUTTON_WIDTH_HORIZONTAL, BUTTON_HEIGHT_HORIZONTAL,tRotateLeftButton );
+		RotateUpButton = new CGUIElement( (Group.GetWidth()/2 - BUTTON_WIDTH_HORIZONTAL/2), 0, BUTTON_WIDTH_HORIZONTAL, BUTTON_HEIGHT_HORIZONTAL, tRotateUpButton );
+		RotateRightButton = new CGUIElement( Group.GetWidth() - BUTTON_WIDTH_VERTICAL ,( Group.GetHeight() / 2 ) - ( BUTTON_HEIGHT_VERTICAL / 2 ) - 15, BUTTON_WIDTH_VERTICAL, BUTTON_HEIGHT_VERTICAL,tRotateRightButton);
+		RotateDownButton = new CGUIElement( Group.GetWidth()/2 - BUTTON_WIDTH_HORIZONTAL/2, Group.GetHeight()-30-BUTTON_HEIGHT_HORIZONTAL, BUTTON_WIDTH_HORIZONTAL, BUTTON_HEIGHT_HORIZONTAL,tRotateDownButton );
 		
 		//Transparency Button
 		TransparencyButton = new CGUIElement(0,0,WIDTH_BUTTON, HEIGHT_BUTTON,tTransparencyButton);
@@ -149,7 +149,7 @@ public class CMicroNavigation {
 		if ( !camScript.bMicroNavigationJoystickLocked ) {
 			if( GUI.Button( JoystickButton.GetRectangle(), tJoystickButton, Style.MICRONAV_JOYSTICK ) ){			  	
 			}
-			if( this.joystickPos.x != 85 && this.joystickPos.y != 85 ){
+			if( this.joystickPos.x != 85 || this.joystickPos.y != 85 ){
 				this.joystickPos.x = 85;
 				this.joystickPos.y = 85;
 			}
