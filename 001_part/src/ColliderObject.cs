@@ -86,6 +86,11 @@ public class ColliderObject : MonoBehaviour {
                             col.GetComponent<Renderer>().enabled = false;
                             col.gameObject.layer = LayerMask.NameToLayer("Ignore Raycast");
                         }
+                        else if (camScript.currentTarget.tag == "digestiveSystem")
+                        {
+                            col.GetComponent<Renderer>().enabled = false;
+                            col.gameObject.layer = LayerMask.NameToLayer("Ignore Raycast");
+                        }
                         else if (camScript.currentTarget.tag == "respiratorySystem")
                         {
                             col.GetComponent<Renderer>().enabled = false;
