@@ -268,7 +268,7 @@ using System;using System.Collections;using System.Collections.Generic;using Sys
       : CT == "n. cutaneus dorsalis pedis intermedius, L" 
       ? COM_.GetComponent<Lang>().Peripheral_nervous_system_n__cutaneus_dorsalis_pedis_intermedius
       : CT == "n. cutaneus dorsalis pedis lateralis, L" 
-      ? COM_.GetComponent<Lang>().Peripheral_nervous_system_n__cutaneus_dorsalis_pedis_lateralis1
+      ? COM_.GetComponent<Lang>().Peripheral_nervous_system_n__cutaneus_dorsalis_pedis_lateralis
       : CT == "n. cutaneus dorsalis pedis medialis, L" 
       ? COM_.GetComponent<Lang>().Peripheral_nervous_system_n__cutaneus_dorsalis_pedis_medialis
       : CT == "n. cutaneus femoris posterior, L" 
