@@ -26,7 +26,8 @@ public partial class DECODER_CARDIOVASCULAR : MonoBehaviour
                 yield return null;
             }
             yield return extra_image;
-            ((SkinTest) MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
+            if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+            ((SkinTest) MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
         }
         else
         {
@@ -42,8 +43,12 @@ public partial class DECODER_CARDIOVASCULAR : MonoBehaviour
             {
                 yield return null;
             }
-            ((SkinTest) MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
-            System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+            if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+            ((SkinTest) MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+            if (string.IsNullOrEmpty(extra_image.error) && extra_image.bytes != null && extra_image.bytes.Length > 0)
+            {
+                System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+            }
         }
     }
     public virtual void Main() {
