@@ -389,16 +389,26 @@ public class DECODER_DIGESTIVE : MonoBehaviour
             extra_image = new WWW(protocolFile);
             while (!extra_image.isDone)
                 yield return null;
-            (MENU.GetComponent(typeof(SkinTest)) as SkinTest).GUI_extra_image_Texture = extra_image.texture;
+            SHOW_EXTRA_IMAGE();
         }
         else
         {
             extra_image = new WWW((string)RuntimeServices.Coerce(url_extra_img, typeof(string)));
             while (!extra_image.isDone)
                 yield return null;
-            File.WriteAllBytes(fileNameCheck, extra_image.bytes);
-            (MENU.GetComponent(typeof(SkinTest)) as SkinTest).GUI_extra_image_Texture = extra_image.texture;
+            if (string.IsNullOrEmpty(extra_image.error) && extra_image.bytes != null && extra_image.bytes.Length > 0)
+                File.WriteAllBytes(fileNameCheck, extra_image.bytes);
+            SHOW_EXTRA_IMAGE();
         }
+    }
+
+    private void SHOW_EXTRA_IMAGE()
+    {
+        if (extra_image_HANDLER != null)
+            Destroy(extra_image_HANDLER);
+        extra_image_HANDLER = extra_image.texture;
+        (MENU.GetComponent(typeof(SkinTest)) as SkinTest).GUI_extra_image_Texture = extra_image_HANDLER;
+        extra_image.Dispose();
     }
 
     public virtual void Main()
