@@ -21,6 +21,10 @@ public partial class DECODER_MUSCULAR : MonoBehaviour
 		string fileNameCHECK = Application.persistentDataPath + "/images_muscular" + "/" + parser_local + ".jpg";
 		if (System.IO.File.Exists(fileNameCHECK))
 		{
+			if (extra_image != null)
+			{
+				extra_image.Dispose();
+			}
 			extra_image = new WWW(PROTOCOL_FILE);
 			while (!extra_image.isDone)
 			{
@@ -30,7 +34,8 @@ public partial class DECODER_MUSCULAR : MonoBehaviour
 			yield return new WaitForSeconds(3);
 			try
 			{
-				((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
+				if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+				((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
 			}
 			catch (System.Exception)
 			{
@@ -38,15 +43,23 @@ public partial class DECODER_MUSCULAR : MonoBehaviour
 		}
 		else
 		{
+			if (this.extra_image != null)
+			{
+				this.extra_image.Dispose();
+			}
 			this.extra_image = new WWW((string)url_extra_img);
 			yield return extra_image;
 			while (!extra_image.isDone)
 			{
 				yield return null;
 			}
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
+			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
 			//SAVE THE IMAGE TO CACHE
-			System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+			if (string.IsNullOrEmpty(extra_image.error) && extra_image.bytes != null && extra_image.bytes.Length > 0)
+			{
+				System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+			}
 		}
 	}
 
