@@ -2277,8 +2277,8 @@ LANG =  COM_.GetComponent<Lang>().Muscular_UP_Neck_posterior_superficial_R ;
 		
 		else if   (    CT ==   "m intercostalis externus IX, L"  ){
 				LANG =  COM_.GetComponent<Lang>().Muscular_UP_m_intercostalis_externus_IX_L;
-		}else if   (    CT ==   "m intercostalis externus V, L"  ){
-				LANG =  COM_.GetComponent<Lang>().Muscular_UP_m_intercostalis_externus_V_L;
+		}else if   (    CT ==   "m intercostalis externus IV, L"  ){
+				LANG =  COM_.GetComponent<Lang>().Muscular_UP_m_intercostalis_externus_IV_L;
 		}
 		
 		else if   (    CT ==   "m intercostalis externus VI, L"  ){

@@ -1159,6 +1159,7 @@ public partial class Lang : MonoBehaviour
 	public string Muscular_UP_m_intercostalis_externus_III_R;
 	public string Muscular_UP_m_intercostalis_externus_II_L;
 	public string Muscular_UP_m_intercostalis_externus_II_R;
+	public string Muscular_UP_m_intercostalis_externus_IV_L;
 	public string Muscular_UP_m_intercostalis_externus_IV_R;
 	public string Muscular_UP_m_intercostalis_externus_IX_L;
 	public string Muscular_UP_m_intercostalis_externus_IX_R;
