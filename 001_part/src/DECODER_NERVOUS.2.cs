@@ -20,12 +20,15 @@ public partial class DECODER_NERVOUS : UnityEngine.MonoBehaviour
 		var fileNameCHECK = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(UnityEngine.Application.persistentDataPath, "/images_nervous"), "/"), parser_local), ".jpg");
 		if (System.IO.File.Exists(fileNameCHECK))
 		{
+			if (extra_image != null)
+				extra_image.Dispose();
 			extra_image = new UnityEngine.WWW(PROTOCOL_FILE);
 			while (!extra_image.isDone)
 				yield return null;
 			yield return extra_image;
 			yield return new UnityEngine.WaitForSeconds(1f);
-			((SkinTest)((UnityEngine.Component)((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GetComponent(typeof(SkinTest)))).GUI_extra_image_Texture = extra_image.texture;
+			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+			((SkinTest)((UnityEngine.Component)((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GetComponent(typeof(SkinTest)))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
 		}
 		else
 		{
@@ -33,12 +36,15 @@ public partial class DECODER_NERVOUS : UnityEngine.MonoBehaviour
 			object b = url_extra_img;
 			if (!(b is System.String))
 				b = Boo.Lang.Runtime.RuntimeServices.Coerce(b, typeof(System.String));
-			a.extra_image = new UnityEngine.WWW((System.String)b);
-			yield return extra_image;
-			while (!extra_image.isDone)
+			UnityEngine.WWW request = new UnityEngine.WWW((System.String)b);
+			a.extra_image = request;
+			yield return request;
+			while (!request.isDone)
 				yield return null;
-			((SkinTest)((UnityEngine.Component)((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GetComponent(typeof(SkinTest)))).GUI_extra_image_Texture = extra_image.texture;
-			System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+			((SkinTest)((UnityEngine.Component)((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GetComponent(typeof(SkinTest)))).GUI_extra_image_Texture = extra_image_HANDLER = request.texture;
+			if (string.IsNullOrEmpty(request.error) && request.bytes != null && request.bytes.Length > 0)
+				System.IO.File.WriteAllBytes(fileNameCHECK, request.bytes);
 		}
 	}
 }
