@@ -173,7 +173,8 @@ public class DECODER_REPRODUCTIVE : UnityEngine.MonoBehaviour
 			while (!extra_image.isDone)
 				yield return null;
 			yield return extra_image;
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
+			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
 		}
 		else
 		{
@@ -181,12 +182,18 @@ public class DECODER_REPRODUCTIVE : UnityEngine.MonoBehaviour
 			object b = url_extra_img;
 			if (!(b is System.String))
 				b = Boo.Lang.Runtime.RuntimeServices.Coerce(b, typeof(System.String));
-			a.extra_image = new UnityEngine.WWW((System.String)b);
-			yield return extra_image;
-			while (!extra_image.isDone)
+			UnityEngine.WWW request = new UnityEngine.WWW((System.String)b);
+			a.extra_image = request;
+			yield return request;
+			while (!request.isDone)
 				yield return null;
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
-			System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+			if (extra_image == request)
+			{
+				if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+				((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = request.texture;
+			}
+			if (System.String.IsNullOrEmpty(request.error))
+				System.IO.File.WriteAllBytes(fileNameCHECK, request.bytes);
 		}
 	}
 }
