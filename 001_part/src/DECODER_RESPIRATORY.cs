@@ -527,13 +527,20 @@ public class DECODER_RESPIRATORY : MonoBehaviour
 		string fileNameCHECK = "" + Application.persistentDataPath + "/images_respiratory" + "/" + parser_local + ".jpg";
 		if (System.IO.File.Exists(fileNameCHECK))
 		{
-			extra_image = new WWW(PROTOCOL_FILE);
-			while (!extra_image.isDone)
+			WWW www = new WWW(PROTOCOL_FILE);
+			while (!www.isDone)
 			{
 				yield return null;
 			}
-			yield return extra_image;
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
+			yield return www;
+			Texture2D tex = www.texture;
+			if (extra_image_HANDLER != null)
+			{
+				Destroy(extra_image_HANDLER);
+			}
+			extra_image_HANDLER = tex;
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = tex;
+			www.Dispose();
 		}
 		else
 		{
@@ -542,14 +549,24 @@ public class DECODER_RESPIRATORY : MonoBehaviour
 			{
 				url = RuntimeServices.Coerce(url, typeof(string));
 			}
-			extra_image = new WWW((string)url);
-			yield return extra_image;
-			while (!extra_image.isDone)
+			WWW www = new WWW((string)url);
+			yield return www;
+			while (!www.isDone)
 			{
 				yield return null;
 			}
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
-			System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+			Texture2D tex = www.texture;
+			if (extra_image_HANDLER != null)
+			{
+				Destroy(extra_image_HANDLER);
+			}
+			extra_image_HANDLER = tex;
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = tex;
+			if (string.IsNullOrEmpty(www.error) && www.bytes != null && www.bytes.Length > 0)
+			{
+				System.IO.File.WriteAllBytes(fileNameCHECK, www.bytes);
+			}
+			www.Dispose();
 		}
 	}
 }
