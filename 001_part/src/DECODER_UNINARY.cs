@@ -255,6 +255,10 @@ public class DECODER_UNINARY : MonoBehaviour
 		string fileNameCHECK = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(Application.persistentDataPath, "/images_uninary"), "/"), parser_local), ".jpg");
 		if ( File.Exists(fileNameCHECK) )
 		{
+			if ( extra_image != null )
+			{
+				extra_image.Dispose();
+			}
 			extra_image = new WWW(PROTOCOL_FILE);
 			while ( ! extra_image.isDone )
 			{
@@ -262,18 +266,27 @@ public class DECODER_UNINARY : MonoBehaviour
 			}
 			yield return (object)(extra_image);
 			yield return (object)(new WaitForSeconds((float)(3)));
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
+			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
 		}
 		else
 		{
+			if ( extra_image != null )
+			{
+				extra_image.Dispose();
+			}
 			extra_image = new WWW((System.String)RuntimeServices.Coerce(url_extra_img, typeof(System.String)));
 			yield return (object)(extra_image);
 			while ( ! extra_image.isDone )
 			{
 				yield return (object)(null);
 			}
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
-			File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+			if ( string.IsNullOrEmpty(extra_image.error) )
+			{
+				File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+			}
 		}
 	}
 
