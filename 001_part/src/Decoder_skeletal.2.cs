@@ -25,7 +25,8 @@ public partial class DECODER_SKELETAL : MonoBehaviour
 			extra_image = new WWW(PROTOCOL_FILE);
 			while (!extra_image.isDone)
 				yield return null;
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
+			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
 		}
 		else
 		{
@@ -36,8 +37,10 @@ public partial class DECODER_SKELETAL : MonoBehaviour
 			yield return extra_image;
 			while (!extra_image.isDone)
 				yield return null;
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image.texture;
-			System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
+			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+			if (string.IsNullOrEmpty(extra_image.error))
+				System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
 		}
 	}
 

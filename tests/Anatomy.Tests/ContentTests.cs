@@ -38,6 +38,12 @@ public class ContentTests
         Player.Run("click Image");
         Assert.Contains(GUI.LastFrame, c => c.Kind == "texture" && Mathf.Round(c.Rect.width) == 24f && Mathf.Round(c.Rect.height) == 16f);
         Assert.Contains(GUI.LastFrame, c => c.Text.Contains("no licence restrictions"));
+
+        // the image's copy gone and still no server: the failed download is not kept as the image
+        File.Delete(Data("images_skeletal/femur__L.jpg"));
+        Player.StartMain(Settings.DataPath);
+        Select("Skeletal System", "leg, L", "femur, L");
+        Assert.False(File.Exists(Data("images_skeletal/femur__L.jpg")));
     }
 
     [Fact]
