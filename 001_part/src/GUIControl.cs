@@ -93,6 +93,7 @@ public class GUIControl : MonoBehaviour {
 	public float blinkTimeLimit;
 	public float initTime;
 	private bool doFullScreenBlink;
+	private bool blinkRunning;
 
 
 
@@ -277,7 +278,10 @@ public class GUIControl : MonoBehaviour {
 		   && this.sceneControl.browserInfo != "NONE" 
 		   && this.TrackingControl.Systems[0].isVisible)
 	   	{
-				StartCoroutine(BlinkFullScreenButton());
+				if(!blinkRunning){
+					blinkRunning = true;
+					StartCoroutine(BlinkFullScreenButton());
+				}
 		}
 
 	}
@@ -302,8 +306,13 @@ public class GUIControl : MonoBehaviour {
 			fullScreenStyle = Style.TB_FULLSCREEN;
 			doFullScreenBlink = false;
 		}
+		blinkRunning = false;
 
 	}//----< end >
+
+	void OnDisable(){
+		blinkRunning = false;
+	}
 	
 	// No game logic should go in Render!
 	public virtual  void  LateUpdate (){
