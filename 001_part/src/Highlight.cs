@@ -65,7 +65,7 @@ public class Highlight : MonoBehaviour
 	
 	public virtual void OnMouseExit (){
 		
-		if(!this.enabled) {
+		if(!this.enabled && !highlighted) {
 			return;
 		}
 		sceneControl.RemoveHighlight(this.transform);
