@@ -154,9 +154,10 @@ public class InitialScreenCameraScript : MonoBehaviour {
 			currentProgressVal = Application.GetStreamProgressForLevel("Skeletal System")*100;
 			
 			if(currentProgressVal - previousProgressVal > 1)
+			{
 				textMeshProgress.text += "I";
-			
-			previousProgressVal = currentProgressVal;
+				previousProgressVal = currentProgressVal;
+			}
 		}
 		
 	}
