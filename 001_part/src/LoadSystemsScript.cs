@@ -1308,7 +1308,7 @@ public class LoadSystemsScript : MonoBehaviour {
         {
             if (TrackingControl.Systems[5].isVisible)
             {
-                if (GUI.Button(UrinarySystemButtonBox.GetRectangle(), tMuscularBoxTextureVisible, Style.Buttons)) sceneControl.HideSystem(5);
+                if (GUI.Button(UrinarySystemButtonBox.GetRectangle(), tUrinaryBoxTextureVisible, Style.Buttons)) sceneControl.HideSystem(5);
                 if (GUI.Button(new Rect(UrinarySystemButton.GetX(), UrinarySystemButton.GetY(), 185, UrinarySystemButton.GetHeight()), LABEL.Uninary_System, Style.SystemVisible))
                 {
                     show = !show;
@@ -1320,7 +1320,7 @@ public class LoadSystemsScript : MonoBehaviour {
             }
             else
             {
-                if (GUI.Button(UrinarySystemButtonBox.GetRectangle(), tMuscularBoxTextureHidden, Style.Buttons)) sceneControl.UnhideSystem(5);
+                if (GUI.Button(UrinarySystemButtonBox.GetRectangle(), tUrinaryBoxTextureHidden, Style.Buttons)) sceneControl.UnhideSystem(5);
                 if (GUI.Button(new Rect(UrinarySystemButton.GetX(), UrinarySystemButton.GetY(), 185, UrinarySystemButton.GetHeight()), LABEL.Uninary_System, Style.SystemVisible))
                 {
                     sceneControl.UnhideSystem(5);
@@ -1350,7 +1350,7 @@ public class LoadSystemsScript : MonoBehaviour {
         {
             if (TrackingControl.Systems[6].isVisible)
             {
-                if (GUI.Button(ReproductiveSystemButtonBox.GetRectangle(), tMuscularBoxTextureVisible, Style.Buttons)) sceneControl.HideSystem(6);
+                if (GUI.Button(ReproductiveSystemButtonBox.GetRectangle(), tReproductiveBoxTextureVisible, Style.Buttons)) sceneControl.HideSystem(6);
                 if (GUI.Button(new Rect(ReproductiveSystemButton.GetX(), ReproductiveSystemButton.GetY(), 185, ReproductiveSystemButton.GetHeight()), LABEL.Reproductive_System_Reproductive_System, Style.SystemVisible))
                 {
                     show = !show;
@@ -1362,7 +1362,7 @@ public class LoadSystemsScript : MonoBehaviour {
             }
             else
             {
-                if (GUI.Button(ReproductiveSystemButtonBox.GetRectangle(), tMuscularBoxTextureHidden, Style.Buttons)) sceneControl.UnhideSystem(6);
+                if (GUI.Button(ReproductiveSystemButtonBox.GetRectangle(), tReproductiveBoxTextureHidden, Style.Buttons)) sceneControl.UnhideSystem(6);
                 if (GUI.Button(new Rect(ReproductiveSystemButton.GetX(), ReproductiveSystemButton.GetY(), 185, ReproductiveSystemButton.GetHeight()), LABEL.Reproductive_System_Reproductive_System, Style.SystemVisible))
                 {
                     sceneControl.UnhideSystem(6);
