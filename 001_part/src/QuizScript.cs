@@ -254,9 +254,11 @@ public class QuizScript : MonoBehaviour {
 		if(difference > 0){
 			GameObject[] hotspots = GameObject.FindGameObjectsWithTag(iCamScript.currentTarget.tag);
 			
-			for(int i = 0; i < difference;i++){
-				var n = Random.Range(0, hotspots.Length);
-				randomObjects.Push((Transform)hotspots[n].transform);
+			for(int i = 0; i < hotspots.Length && randomObjects.length < difference;i++){
+				var n = Random.Range(i, hotspots.Length);
+				GameObject h = hotspots[n]; hotspots[n] = hotspots[i]; hotspots[i] = h;
+				if(!IsAnswer(h.transform))
+					randomObjects.Push((Transform)h.transform);
 			}
 			
 		}else if(difference < 0){
@@ -269,6 +271,16 @@ public class QuizScript : MonoBehaviour {
 		}
 
 	}
+	private bool IsAnswer(Transform t)
+	{
+		if(t.name == iCamScript.currentTarget.name) return true;
+		for(int k = 0; k < regionObjects.length; k++)
+			if(((Transform)regionObjects[k]).name == t.name) return true;
+		for(int k = 0; k < randomObjects.length; k++)
+			if(((Transform)randomObjects[k]).name == t.name) return true;
+		return false;
+	}
+	
 	public virtual void ConstructAnswersArray()
     {
 		answersArray.Clear();
@@ -327,6 +339,9 @@ public class QuizScript : MonoBehaviour {
 				}
 			}
 		
+		
+		if(Systems.length == 0)
+			yield break;
 		
 		var n = Random.Range(0, Systems.length);
 		Transform newTarget = null;

@@ -30,7 +30,9 @@ public class QuizTests
         StartQuiz();
         Assert.True(Player.Shows("Stop Quiz"));
         Assert.True(Player.Shows("Choose the correct answer"));
-        Assert.Equal(10, Quiz.answersArray.length);
+        var answers = Quiz.answersArray.Cast<Transform>().Select(t => t.name).ToList();
+        Assert.Equal(answers.Distinct().Count(), answers.Count);   // fewer parts than answers: none twice
+        Assert.True(answers.Count > 1);
         Assert.Contains(Target, Quiz.answersArray.Cast<Transform>());
 
         for (int q = 1; q <= 10; q++) Answer(q <= 7);
