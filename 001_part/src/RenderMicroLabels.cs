@@ -14,6 +14,14 @@ public class RenderMicroLabels : MonoBehaviour
 		lineMaterial.SetPass(0);
 	}
 	
+	private void OnDestroy (){
+		if( lineMaterial ) {
+			DestroyImmediate(lineMaterial.shader);
+			DestroyImmediate(lineMaterial);
+			lineMaterial=null;
+		}
+	}
+	
 	public virtual void CreateLineMaterial (){
 		if( !lineMaterial ) {
 			// The null check means one material per component, built once and kept for the

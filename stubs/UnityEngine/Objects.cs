@@ -36,6 +36,7 @@ namespace UnityEngine
         public override string ToString() { return name + " (" + GetType().FullName + ")"; }
 
         public static void Destroy(Object o) { Engine.Destroy(o); }
+        public static void DestroyImmediate(Object o) { Engine.Destroy(o); }
         public static void DontDestroyOnLoad(Object o)
         {
             GameObject go = o as GameObject ?? (o as Component)?.gameObject;
