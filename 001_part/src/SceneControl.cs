@@ -810,5 +810,6 @@ public partial class sceneControl : MonoBehaviour {
 			cam.distance = Mathf.Lerp(previousCameraDistance, transitionDistance, Mathf.SmoothStep(0.0f, 1.0f, Mathf.SmoothStep(0.0f, 1.0f, t)));
 			yield return null;
 		}
+		Destroy(CenterOfMass);
 	}
 }
