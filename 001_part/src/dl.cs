@@ -8,9 +8,9 @@ public class dl : MonoBehaviour {
     // Update is called once per frame
     void Update()
     {
-        if (Input.GetMouseButton(0))
+        if (Input.GetMouseButtonDown(0))
             StartCoroutine(SmoothFade(this.GetComponent<Collider>()));
-        if (Input.GetMouseButton(1))
+        if (Input.GetMouseButtonDown(1))
             StartCoroutine(SmoothFadeReverse(this.GetComponent<Collider>()));
     }
 
