@@ -80,7 +80,7 @@ public class parser_muscle : MonoBehaviour, IEvaluationDomainProvider
 			}
 			else
 			{
-				scope.sw.Write("public string Muscular_UP"+scope.parser_local+"_ABOUT = \"\";\n");
+				scope.sw.Write("public string Muscular_UP_"+scope.parser_local+"_ABOUT = \"\";\n");
 			}
 		}
 		catch(System.Exception)
