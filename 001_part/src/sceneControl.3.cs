@@ -702,6 +702,13 @@ public partial class sceneControl : MonoBehaviour
     				}
   				}
 
+  			for(var i6 = 0; i6 < newList.length; i6++)
+  			{
+  				Transform shown = (Transform) newList[i6];
+  				shown.GetComponent<Renderer>().enabled = true;
+  				shown.gameObject.layer = 0;
+  			}
+
  		}
 
 	}
@@ -849,6 +856,7 @@ public partial class sceneControl : MonoBehaviour
 
 		      		Unhide((Transform) group);
 
+		      		if(groupList.length > 1)
 		      		if(forwardCount)
 		       			groupCount++;
 		      		else
@@ -949,7 +957,7 @@ public partial class sceneControl : MonoBehaviour
 	public virtual Transform FindClosestObjectTransformFromGO(GameObject[] targets, Vector3 point)
 	{
 
-      float dist = (targets[0].transform.position-point).sqrMagnitude;
+      float dist = (((Object)(targets[0].transform)).name != ((Object)cam.currentTarget).name && targets[0].GetComponent<Renderer>().enabled) ? (targets[0].transform.position-point).sqrMagnitude : Mathf.Infinity;
 
       int objectToUse = 0;
       
