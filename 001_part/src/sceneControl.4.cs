@@ -387,6 +387,8 @@ public partial class sceneControl : MonoBehaviour
 		Bounds bounds1 = new Bounds(Vector3.zero, Vector3.zero); // to detect min-max
 		
 		Collider[] colliders = currentTargetTransform.parent.GetComponentsInChildren<Collider>();
+		if (colliders.Length > 0)
+			bounds1 = colliders[0].bounds;
 		
 		foreach (Collider _c in colliders) {
 			bounds1.Encapsulate(_c.bounds);
@@ -481,7 +483,10 @@ public partial class sceneControl : MonoBehaviour
 	        GameObject result = GameObject.Find(cam.currentTarget.name);
 	        result.layer = 2;
 		}
-		else
+		else {
 			cam.currentTarget.GetComponent<Renderer>().enabled = true;
+	        GameObject result = GameObject.Find(cam.currentTarget.name);
+	        result.layer = 0;
+		}
 	}
 }
