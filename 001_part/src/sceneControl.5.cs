@@ -24,16 +24,16 @@ public partial class sceneControl : MonoBehaviour
 							hideObjects[i].layer=2;
 						}
 						Transform[] hideObjects1 = cam.currentTarget.parent.GetComponentsInChildren<Transform>(); //if there are isolate restriction
-						for (j = 0; j < hideObjects1.Length; j++)						
-						{ 	if(hideObjects1[j].GetComponent("IsolateRestriction") != null && hideObjects1[j].tag != "group")
+						for (int k = 0; k < hideObjects1.Length; k++)						
+						{ 	if(hideObjects1[k].GetComponent("IsolateRestriction") != null && hideObjects1[k].tag != "group")
 							{
-							hideObjects1[j].GetComponent<Renderer>().enabled = true; 
-							hideObjects1[j].gameObject.layer=0;
+							hideObjects1[k].GetComponent<Renderer>().enabled = true; 
+							hideObjects1[k].gameObject.layer=0;
 							}
-							else if(hideObjects1[j].tag != "group")
+							else if(hideObjects1[k].tag != "group")
 							{
-							hideObjects1[j].GetComponent<Renderer>().enabled = false; 
-							hideObjects1[j].gameObject.layer=2;
+							hideObjects1[k].GetComponent<Renderer>().enabled = false; 
+							hideObjects1[k].gameObject.layer=2;
 							}
 						}
 					}
@@ -340,7 +340,6 @@ public partial class sceneControl : MonoBehaviour
 			if(unfadingComplete)
 			{
 				cam.currentTarget.GetComponent<Renderer>().material=materials.SkeletonMaterial;
-				unfadingComplete = false;
 			}
 		}
 
@@ -358,6 +357,7 @@ public partial class sceneControl : MonoBehaviour
 		public virtual IEnumerator MakeTransparent() 
 		{ 
 			cam.currentTarget.GetComponent<Renderer>().material=materials.SkeletonTransparentMaterial;
+			fadingComplete = false;
 			var t = 0.0f;
 			while (t < 1) 
 			{
@@ -369,8 +369,6 @@ public partial class sceneControl : MonoBehaviour
 				yield return null;
 				if(t >0.95f) fadingComplete=true;
 			}
-			if(fadingComplete)
-				fadingComplete = false;
 		}
 	
 	// Calls a function that zooms the camera in or out (acts as a toggle)
@@ -526,6 +524,7 @@ public partial class sceneControl : MonoBehaviour
 				cam.distance = Mathf.Lerp(previousCameraDistance, newDistance, Mathf.SmoothStep(0, 1, Mathf.SmoothStep(0, 1, panTime)));
 				yield return null;
 			}
+			Destroy(positionObject);
 		}
 
 	// Smoothly pans the camera from one object to the other and adjusts the distance to the new target
