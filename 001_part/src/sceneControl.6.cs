@@ -157,12 +157,12 @@ public partial class sceneControl : MonoBehaviour
 					}
 					return FadeSingleMaterial();
 				}
-				highlight = col.gameObject.GetComponent<Highlight>();
-				if ((col == null && !self_.capsule.isRestoreOver) || col.tag == "group")
+				if (col == null || col.tag == "group")
 				{
 					YieldDefault(1);
 					return false;
 				}
+				highlight = col.gameObject.GetComponent<Highlight>();
 				objectName = col.tag;
 				if (col.GetComponent<Renderer>().materials.Length > 1)
 				{
