@@ -75,7 +75,7 @@ public partial class Lang : MonoBehaviour
       pathToEnglish = Path.Combine (Application.persistentDataPath, ("englishDinamic.xml"));
       yield return pathToEnglish;
       
-      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone) {
+      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone && string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error)) {
         File.WriteAllBytes (pathToEnglish, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
       }
       
@@ -86,7 +86,7 @@ public partial class Lang : MonoBehaviour
       pathToSpanish = Path.Combine (Application.persistentDataPath, ("spanishDinamic.xml"));
       yield return pathToSpanish;
       
-      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone) {
+      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone && string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error)) {
         File.WriteAllBytes (pathToSpanish, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
       }
       
@@ -97,7 +97,7 @@ public partial class Lang : MonoBehaviour
       pathToItalian = Path.Combine (Application.persistentDataPath, ("italianDinamic.xml"));
       yield return pathToItalian;
       
-      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone) {
+      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone && string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error)) {
         File.WriteAllBytes (pathToItalian, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
       }
       
@@ -108,7 +108,7 @@ public partial class Lang : MonoBehaviour
       pathTochinese = Path.Combine (Application.persistentDataPath, ("chinesenDinamic.xml"));
       yield return pathTochinese;
       
-      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone) {
+      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone && string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error)) {
         File.WriteAllBytes (pathTochinese, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
       }
       
@@ -119,7 +119,7 @@ public partial class Lang : MonoBehaviour
       pathTolatin = Path.Combine (Application.persistentDataPath, ("latinDinamic.xml"));
       yield return pathTolatin;
       
-      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone) {
+      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone && string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error)) {
         File.WriteAllBytes (pathTolatin, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
       }
       
@@ -130,7 +130,7 @@ public partial class Lang : MonoBehaviour
       pathTogerman = Path.Combine (Application.persistentDataPath, ("germanDinamic.xml"));
       yield return pathTogerman;
       
-      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone) {
+      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone && string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error)) {
         File.WriteAllBytes (pathTogerman, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
       }
       
@@ -141,7 +141,7 @@ public partial class Lang : MonoBehaviour
       pathTofrench = Path.Combine (Application.persistentDataPath, ("frenchDinamic.xml"));
       yield return pathTofrench;
       
-      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone) {
+      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone && string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error)) {
         File.WriteAllBytes (pathTofrench, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
       }
       
@@ -152,7 +152,7 @@ public partial class Lang : MonoBehaviour
       pathTorussian = Path.Combine (Application.persistentDataPath, ("russianDinamic.xml"));
       yield return pathTorussian;
       
-      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone) {
+      if (DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone && string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error)) {
         File.WriteAllBytes (pathTorussian, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
       }
       if(System.IO.File.Exists (pathToEnglish)){
@@ -200,7 +200,8 @@ public partial class Lang : MonoBehaviour
       yield return pathToEnglish;
       
       do {} while (!DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone);
-      File.WriteAllBytes (pathToEnglish, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
+      if (string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error))
+        File.WriteAllBytes (pathToEnglish, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
     }
     
   }
@@ -219,7 +220,8 @@ public partial class Lang : MonoBehaviour
       yield return pathToSpanish;
       
       do {} while (!DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone);
-      File.WriteAllBytes (pathToSpanish, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
+      if (string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error))
+        File.WriteAllBytes (pathToSpanish, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
     }
   }
   IEnumerator getitalian()
@@ -237,7 +239,8 @@ public partial class Lang : MonoBehaviour
       yield return pathToItalian;
       
       do {} while (!DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone);
-      File.WriteAllBytes (pathToItalian, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
+      if (string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error))
+        File.WriteAllBytes (pathToItalian, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
     }
   }
   IEnumerator getchinese()
@@ -255,7 +258,8 @@ public partial class Lang : MonoBehaviour
       yield return pathTochinese;
       
       do {} while (!DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone);
-      File.WriteAllBytes (pathTochinese, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
+      if (string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error))
+        File.WriteAllBytes (pathTochinese, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
     }
   }
   IEnumerator getlatin()
@@ -273,7 +277,8 @@ public partial class Lang : MonoBehaviour
       yield return pathTolatin;
       
       do {} while (!DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone);
-      File.WriteAllBytes (pathTolatin, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
+      if (string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error))
+        File.WriteAllBytes (pathTolatin, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
     }
   }
   IEnumerator getgerman()
@@ -291,7 +296,8 @@ public partial class Lang : MonoBehaviour
       yield return pathTogerman;
       
       do {} while (!DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone);
-      File.WriteAllBytes (pathTogerman, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
+      if (string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error))
+        File.WriteAllBytes (pathTogerman, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
     }
   }
   IEnumerator getrusian()
@@ -309,7 +315,8 @@ public partial class Lang : MonoBehaviour
       yield return pathTorussian;
       
       do {} while (!DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone);
-      File.WriteAllBytes (pathTorussian, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
+      if (string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error))
+        File.WriteAllBytes (pathTorussian, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
     }
   }
   IEnumerator getfrench()
@@ -326,7 +333,8 @@ public partial class Lang : MonoBehaviour
       yield return pathTofrench;
       yield return new WaitForSeconds(1);
       do {} while (!DINAMIC_UPDATE_CONTENT_FROM_WWW.isDone);
-      File.WriteAllBytes (pathTofrench, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
+      if (string.IsNullOrEmpty (DINAMIC_UPDATE_CONTENT_FROM_WWW.error))
+        File.WriteAllBytes (pathTofrench, DINAMIC_UPDATE_CONTENT_FROM_WWW.bytes);
       Debug.Log("OK OKOKOKOK");
     }
   }
