@@ -814,7 +814,7 @@ GUI.enabled = false;
         // divide by row heights to get row index 
         int ret = (int)(row/rowSize.y); 
      
-        ret = Mathf.Min(ret, numRows); 
+        ret = Mathf.Clamp(ret, 0, numRows - 1); 
          
         return ret; 
     } 
@@ -880,7 +880,12 @@ MailMessage mail = new MailMessage();
     
     
     
-   smtpServer.Send(mail);
+   try {
+       smtpServer.Send(mail);
+   } catch (System.Exception ex) {
+       Debug.Log("send failed: " + ex.Message);
+       return;
+   }
    
    
    Debug.Log("success");

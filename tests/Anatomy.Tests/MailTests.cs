@@ -73,7 +73,7 @@ public class MailTests
 
 		Player.Run("click About\nclickat 970 160\ntype great viewer\nclick Send");
 
-		Assert.Contains("[exception] SkinTest.OnGUI: SmtpException", Player.Output.ToString());
+		Assert.DoesNotContain("[exception]", Player.Output.ToString());
 		Assert.True(Player.Shows("great viewer"));
 	}
 }
