@@ -39,8 +39,10 @@ public class public_extra_data : MonoBehaviour {
 				WWW getwwwxml = new WWW(WEB_CONNECTOR.SERVER_ADDRESS + "extra_data/" + SERVER_FILE);		
 				yield return (getwwwxml);
 			
+				if (string.IsNullOrEmpty(getwwwxml.error) && !string.IsNullOrEmpty(getwwwxml.text)){
 				root.LoadXml(getwwwxml.text);	
 				File.WriteAllBytes(Path.Combine(Application.persistentDataPath, "extra_data/" + SAVED_FILE),getwwwxml.bytes);
+				}
 			}
 		}
 

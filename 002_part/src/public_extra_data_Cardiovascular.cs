@@ -40,8 +40,10 @@ public class public_extra_data_Cardiovascular : MonoBehaviour {
 				WWW getwwwxml = new WWW(WEB_CONNECTOR.SERVER_ADDRESS + "extra_data/Cardiovascular_system/cardiovascular.xml");		
 				yield return (getwwwxml);
 			
+				if (string.IsNullOrEmpty(getwwwxml.error) && !string.IsNullOrEmpty(getwwwxml.text)){
 				root.LoadXml(getwwwxml.text);	
 				File.WriteAllBytes(Path.Combine(Application.persistentDataPath, "extra_data/cardiovascular_valbefen.xml"),getwwwxml.bytes);
+				}
 			}
 		}
 

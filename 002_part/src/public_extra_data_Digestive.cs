@@ -38,8 +38,10 @@ public class public_extra_data_Digestive : MonoBehaviour {
 				WWW getwwwxml = new WWW(WEB_CONNECTOR.SERVER_ADDRESS + "extra_data/Digestive_system/digestive.xml");		
 				yield return (getwwwxml);
 			
+				if (string.IsNullOrEmpty(getwwwxml.error) && !string.IsNullOrEmpty(getwwwxml.text)){
 				root.LoadXml(getwwwxml.text);	
 				File.WriteAllBytes(Path.Combine(Application.persistentDataPath, "extra_data/digestive_valbefen.xml"),getwwwxml.bytes);
+				}
 			}
 		}
 

@@ -43,8 +43,12 @@ public class public_extra_data_Endocrine : MonoBehaviour {
 				WWW getwwwxml = new WWW(WEB_CONNECTOR.SERVER_ADDRESS + "extra_data/Endocrine_system/endocrine.xml");		
 				yield return (getwwwxml);
 			
-				root.LoadXml(getwwwxml.text);	
-				File.WriteAllBytes(Path.Combine(Application.persistentDataPath, "extra_data/endocrine_valbefen.xml"),getwwwxml.bytes);
+				if (string.IsNullOrEmpty(getwwwxml.error) && !string.IsNullOrEmpty(getwwwxml.text)){
+					root.LoadXml(getwwwxml.text);	
+					File.WriteAllBytes(Path.Combine(Application.persistentDataPath, "extra_data/endocrine_valbefen.xml"),getwwwxml.bytes);
+				}else{
+					Debug.Log("xml download failed: " + getwwwxml.error);
+				}
 			}else{
 				Debug.Log("no internet connection !");
 			}

@@ -40,8 +40,10 @@ public class public_extra_data_Muscular_low : MonoBehaviour {
 				WWW getwwwxml = new WWW(WEB_CONNECTOR.SERVER_ADDRESS + "extra_data/Muscular_system/muscular_low.xml");		
 				yield return (getwwwxml);
 			
+				if (string.IsNullOrEmpty(getwwwxml.error) && !string.IsNullOrEmpty(getwwwxml.text)){
 				root.LoadXml(getwwwxml.text);	
 				File.WriteAllBytes(Path.Combine(Application.persistentDataPath, "extra_data/muscular_low_valbefen.xml"),getwwwxml.bytes);
+				}
 			}
 		}
 

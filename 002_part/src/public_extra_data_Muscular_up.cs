@@ -38,8 +38,10 @@ public class public_extra_data_Muscular_up : MonoBehaviour {
 				WWW getwwwxml = new WWW(WEB_CONNECTOR.SERVER_ADDRESS + "extra_data/Muscular_system/muscular_up.xml");		
 				yield return (getwwwxml);
 			
+				if (string.IsNullOrEmpty(getwwwxml.error) && !string.IsNullOrEmpty(getwwwxml.text)){
 				root.LoadXml(getwwwxml.text);	
 				File.WriteAllBytes(Path.Combine(Application.persistentDataPath, "extra_data/muscular_up_valbefen.xml"),getwwwxml.bytes);
+				}
 			}
 		}
 

@@ -38,8 +38,10 @@ public class public_extra_data_Nervous : MonoBehaviour {
 				WWW getwwwxml = new WWW(WEB_CONNECTOR.SERVER_ADDRESS + "extra_data/Nervous_system/nervous.xml");		
 				yield return (getwwwxml);
 			
+				if (string.IsNullOrEmpty(getwwwxml.error) && !string.IsNullOrEmpty(getwwwxml.text)){
 				root.LoadXml(getwwwxml.text);	
 				File.WriteAllBytes(Path.Combine(Application.persistentDataPath, "extra_data/nervous_valbefen.xml"),getwwwxml.bytes);
+				}
 			}
 		}
 

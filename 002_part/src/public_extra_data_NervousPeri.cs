@@ -40,8 +40,10 @@ public class public_extra_data_NervousPeri : MonoBehaviour {
 				WWW getwwwxml = new WWW(WEB_CONNECTOR.SERVER_ADDRESS + "extra_data/Nervous_system/nervousPeri.xml");		
 				yield return (getwwwxml);
 			
+				if (string.IsNullOrEmpty(getwwwxml.error) && !string.IsNullOrEmpty(getwwwxml.text)){
 				root.LoadXml(getwwwxml.text);	
 				File.WriteAllBytes(Path.Combine(Application.persistentDataPath, "extra_data/nervousPeri_valbefen.xml"),getwwwxml.bytes);
+				}
 			}
 		}
 
