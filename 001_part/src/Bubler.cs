@@ -9,11 +9,11 @@ public class Bubler : MonoBehaviour {
 		return (pt.x <= 0 || pt.x >= Screen.width || pt.y <= 0 || pt.y >= Screen.height) ? false : true;
 	}
 	
-	public static void ri (string title, Vector2 from, Vector2 to){
+	public static void DrawBubble (string title, Vector2 from, Vector2 to){
 		GUIStyle style = new GUIStyle();
 		Vector2 tSize = style.CalcSize(new GUIContent(title));
 		if (inScreenBounds(from) && inScreenBounds(to) && inScreenBounds(to + tSize)) {
-			DrawLine.rj(from, to, Color.white, 1);
+			DrawLine.Draw(from, to, Color.white, 1);
 			Texture2D boxTexture = new Texture2D((int)tSize.x, (int)tSize.y);
 			if(!(to.y >= from.y))to.y = to.y - tSize.y;
 			if(!(to.x >= from.x))to.x = to.x - tSize.x;

@@ -4,23 +4,23 @@ public class DrawLine : MonoBehaviour {
 	
 	
 	public static Texture2D lineTex;
- 	public static void rj (Rect rect) { rj (rect, GUI.contentColor, 1.0f); } 
+ 	public static void Draw (Rect rect) { Draw (rect, GUI.contentColor, 1.0f); } 
  	
- 	public static void rj (Rect rect, Color color) { rj (rect, color, 1.0f); } 
+ 	public static void Draw (Rect rect, Color color) { Draw (rect, color, 1.0f); } 
  	
- 	public static void rj (Rect rect, float width) { rj (rect, GUI.contentColor, width); } 
+ 	public static void Draw (Rect rect, float width) { Draw (rect, GUI.contentColor, width); } 
   
- 	public static void rj (Rect rect, Color color, float width) {     
-  		rj (new Vector2 (rect.x, rect.y), new Vector2 (rect.x + rect.width, rect.y + rect.height), color, width); 
+ 	public static void Draw (Rect rect, Color color, float width) {     
+  		Draw (new Vector2 (rect.x, rect.y), new Vector2 (rect.x + rect.width, rect.y + rect.height), color, width); 
   	}   
   	
-   	public static void rj (Vector2 pointA, Vector2 pointB) { rj (pointA, pointB, GUI.contentColor, 1.0f); } 
+   	public static void Draw (Vector2 pointA, Vector2 pointB) { Draw (pointA, pointB, GUI.contentColor, 1.0f); } 
    	
-   	public static void rj (Vector2 pointA, Vector2 pointB, Color color) { rj (pointA, pointB, color, 1.0f); } 
+   	public static void Draw (Vector2 pointA, Vector2 pointB, Color color) { Draw (pointA, pointB, color, 1.0f); } 
    	
-   	public static void rj (Vector2 pointA, Vector2 pointB, float width) { rj (pointA, pointB, GUI.contentColor, width); } 
+   	public static void Draw (Vector2 pointA, Vector2 pointB, float width) { Draw (pointA, pointB, GUI.contentColor, width); } 
    	
-   	public static void rj (Vector2 pointA, Vector2 pointB, Color color, float width) { 
+   	public static void Draw (Vector2 pointA, Vector2 pointB, Color color, float width) { 
 		Matrix4x4 matrix = GUI.matrix; 
 		Color savedColor = GUI.color; 
 		GUI.color = color; 
