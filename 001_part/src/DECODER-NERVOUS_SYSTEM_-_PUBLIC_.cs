@@ -6,9 +6,9 @@ using System;using System.Collections;using System.Collections.Generic;using Sys
   
     public virtual void Start(){}
     public virtual void Update(){}
-    public virtual string DECODER_LANG(string CCC){
+    public virtual string DECODER_LANG(string partName){
       COM_ =  GameObject.Find("MultiLang");
-      CT=CCC;
+      CT=partName;
       return CT == "Nervous System" 
       ? COM_.GetComponent<Lang>().Nervous_System_Nervous_System
       : CT == "Central Nervous System" 

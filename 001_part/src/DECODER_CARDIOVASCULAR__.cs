@@ -19,11 +19,11 @@ public class DECODER_CARDIOVASCULAR__ : MonoBehaviour
 	}
 	
 	//switch/case декодер названий анатомических структур
-	public new virtual string DECODER_LANG(string CCC)
+	public new virtual string DECODER_LANG(string partName)
 	{
 	  COM_ = GameObject.Find("MultiLang");
 	  
-	  CT = CCC;
+	  CT = partName;
 	  
 	  return 
 	  

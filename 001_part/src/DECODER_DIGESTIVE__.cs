@@ -16,11 +16,11 @@ public class DECODER_DIGESTIVE__ : MonoBehaviour {
 
 	}
 
-	public virtual string DECODER_LANG (string CCC)
+	public virtual string DECODER_LANG (string partName)
 	{
 		COM_ = GameObject.Find ("MultiLang");
 
-		CT = CCC;
+		CT = partName;
 		if (CT == "Digestive System") {
 						return ((Lang)COM_.GetComponent (typeof(Lang))).Digestive_system_Digestive_System;
 		} else if (CT == "Stomach") {

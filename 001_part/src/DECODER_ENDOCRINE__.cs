@@ -16,11 +16,11 @@ public class DECODER_ENDOCRINE__ : MonoBehaviour {
 
 	}
 
-	public virtual string DECODER_LANG (string CCC)
+	public virtual string DECODER_LANG (string partName)
 	{
 		COM_ = GameObject.Find ("MultiLang");
 
-		CT = CCC;
+		CT = partName;
 		if (CT == "Endocrine System") {
 						return ((Lang)COM_.GetComponent (typeof(Lang))).Endocrine_System_Endocrine_System;
 		} else if (CT == "Glandula Pinealis") {

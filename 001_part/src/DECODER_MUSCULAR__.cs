@@ -39,14 +39,14 @@ public virtual void  Start (){}
 /// </summary>
 public virtual void  Update (){}
 /// <summary>
-/// Returns the label for the part name CCC. It needs an active GameObject named MultiLang carrying
+/// Returns the label for the part named partName. It needs an active GameObject named MultiLang carrying
 /// a Lang component and one named MainCamera carrying a MainCamera component; without either, a
 /// member is read through a null reference and the call throws before any name is tested. Matching
 /// uses C# string ==, which is whole-string, ordinal and case-sensitive: "Head" matches, while
-/// "head" and "Head " do not. A null CCC compares unequal to every literal and reaches the fallback
+/// "head" and "Head " do not. A null partName compares unequal to every literal and reaches the fallback
 /// rather than throwing.
 /// </summary>
-public virtual string  DECODER_LANG ( string CCC  ){
+public virtual string  DECODER_LANG ( string partName  ){
 
 		// GameObject.Find matches the exact object name and returns only active objects. The
 		// search is repeated on every call, and the next line throws if MultiLang is inactive,
@@ -61,7 +61,7 @@ public virtual string  DECODER_LANG ( string CCC  ){
 
 // The chain compares CT, not the parameter, so this copy has to happen before the first test. It
 // also leaves the last requested name readable on the component after the call returns.
-CT =CCC;
+CT =partName;
 // Declared without a value. C# accepts the final return only because every path assigns it,
 // including the closing else, so any branch added to the chain must assign LANG too.
 string LANG;

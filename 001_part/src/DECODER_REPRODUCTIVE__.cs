@@ -12,10 +12,10 @@ public class DECODER_REPRODUCTIVE__ : MonoBehaviour
     {
     }
 
-    public virtual string DECODER_LANG(string CCC)
+    public virtual string DECODER_LANG(string partName)
     {
         COM_ = GameObject.Find("MultiLang");
-        CT = CCC;
+        CT = partName;
         return CT == "Reproductive System"
             ? ((Lang)COM_.GetComponent(typeof(Lang))).Reproductive_System_Reproductive_System
             : CT == "corpus cavernosum, L"

@@ -12,10 +12,10 @@ public class DECODER_RESPIRATORY__ : MonoBehaviour
     {
     }
 
-    public virtual string DECODER_LANG(string CCC)
+    public virtual string DECODER_LANG(string partName)
     {
         COM_ = GameObject.Find("MultiLang");
-        CT = CCC;
+        CT = partName;
         string result;
         if (CT == "Respiratory System")
         {

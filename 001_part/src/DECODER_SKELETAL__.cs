@@ -15,12 +15,12 @@ public class DECODER_SKELETAL__ : MonoBehaviour {
 	public virtual void Update () {
 	}
 
-	  public virtual string DECODER_LANG (string CCC){
+	  public virtual string DECODER_LANG (string partName){
 	
 	COM_ = GameObject.Find("MultiLang");
 	
 		
-		CT = CCC;
+		CT = partName;
 		
 		if(CT == "Skeletal System") return ((Lang)COM_.GetComponent(typeof(Lang))).SKELETON_SYSTEM_Skeletal_System;
 		else if(CT == "appendicular") return ((Lang)COM_.GetComponent(typeof(Lang))).SKELETON_SYSTEM_appendicular;

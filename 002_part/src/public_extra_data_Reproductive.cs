@@ -62,9 +62,9 @@ public class public_extra_data_Reproductive : MonoBehaviour {
 
 						ABOUT_IMG = NODE_.InnerText;
 
-						XmlAttributeCollection AAA = NODE_.Attributes;
-				        XmlNode BBB = AAA.GetNamedItem("url");
-						URL__ = BBB.Value;
+						XmlAttributeCollection attributes = NODE_.Attributes;
+				        XmlNode urlAttribute = attributes.GetNamedItem("url");
+						URL__ = urlAttribute.Value;
 						
 						MENU.GetComponent<SkinTest>().CURRENT_SELECTED_ELEMENT_EXTRA_ABOUT = ABOUT_IMG;
 
