@@ -31,13 +31,7 @@ public partial class DECODER_CARDIOVASCULAR : MonoBehaviour
         }
         else
         {
-            DECODER_CARDIOVASCULAR decoder = this;
-            object urlValue = url_extra_img;
-            if (!(urlValue is string))
-            {
-                urlValue = RuntimeServices.Coerce(urlValue, typeof(string));
-            }
-            decoder.extra_image = new WWW((string) urlValue);
+            extra_image = new WWW((string) RuntimeServices.Coerce(url_extra_img, typeof(string)));
             yield return extra_image;
             while(!(extra_image.isDone))
             {

@@ -33,7 +33,7 @@ public class DECODER_DIGESTIVE : MonoBehaviour
         }
         if ((NET_.GetComponent(typeof(public_extra_data_Digestive)) as public_extra_data_Digestive).REFRESH_CURRENT_DATA == "1")
         {
-            StartCoroutine_Auto(EXTRA_IMAGE((object)(NET_.GetComponent(typeof(public_extra_data_Digestive)) as public_extra_data_Digestive).URL__));
+            StartCoroutine_Auto(EXTRA_IMAGE((NET_.GetComponent(typeof(public_extra_data_Digestive)) as public_extra_data_Digestive).URL__));
             (NET_.GetComponent(typeof(public_extra_data_Digestive)) as public_extra_data_Digestive).REFRESH_CURRENT_DATA = "0";
         }
         if ((NET_.GetComponent(typeof(public_extra_data_Digestive)) as public_extra_data_Digestive).REFRESH_CURRENT_DATA == "2")

@@ -28,21 +28,17 @@ public partial class DECODER_NERVOUS : UnityEngine.MonoBehaviour
 			yield return extra_image;
 			yield return new UnityEngine.WaitForSeconds(1f);
 			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-			((SkinTest)((UnityEngine.Component)((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GetComponent(typeof(SkinTest)))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+			((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
 		}
 		else
 		{
-			DECODER_NERVOUS a = this;
-			object b = url_extra_img;
-			if (!(b is System.String))
-				b = Boo.Lang.Runtime.RuntimeServices.Coerce(b, typeof(System.String));
-			UnityEngine.WWW request = new UnityEngine.WWW((System.String)b);
-			a.extra_image = request;
+			UnityEngine.WWW request = new UnityEngine.WWW((System.String)Boo.Lang.Runtime.RuntimeServices.Coerce(url_extra_img, typeof(System.String)));
+			extra_image = request;
 			yield return request;
 			while (!request.isDone)
 				yield return null;
 			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-			((SkinTest)((UnityEngine.Component)((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GetComponent(typeof(SkinTest)))).GUI_extra_image_Texture = extra_image_HANDLER = request.texture;
+			((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = request.texture;
 			if (string.IsNullOrEmpty(request.error) && request.bytes != null && request.bytes.Length > 0)
 				System.IO.File.WriteAllBytes(fileNameCHECK, request.bytes);
 		}

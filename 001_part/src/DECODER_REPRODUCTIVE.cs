@@ -178,12 +178,8 @@ public class DECODER_REPRODUCTIVE : UnityEngine.MonoBehaviour
 		}
 		else
 		{
-			DECODER_REPRODUCTIVE a = this;
-			object b = url_extra_img;
-			if (!(b is System.String))
-				b = Boo.Lang.Runtime.RuntimeServices.Coerce(b, typeof(System.String));
-			UnityEngine.WWW request = new UnityEngine.WWW((System.String)b);
-			a.extra_image = request;
+			UnityEngine.WWW request = new UnityEngine.WWW((System.String)Boo.Lang.Runtime.RuntimeServices.Coerce(url_extra_img, typeof(System.String)));
+			extra_image = request;
 			yield return request;
 			while (!request.isDone)
 				yield return null;

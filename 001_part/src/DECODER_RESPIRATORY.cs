@@ -544,12 +544,7 @@ public class DECODER_RESPIRATORY : MonoBehaviour
 		}
 		else
 		{
-			object url = url_extra_img;
-			if (!(url is string))
-			{
-				url = RuntimeServices.Coerce(url, typeof(string));
-			}
-			WWW www = new WWW((string)url);
+			WWW www = new WWW((string)RuntimeServices.Coerce(url_extra_img, typeof(string)));
 			yield return www;
 			while (!www.isDone)
 			{

@@ -7,7 +7,7 @@ public partial class DECODER_SKELETAL : MonoBehaviour
 
 	public virtual System.Collections.IEnumerator EXTRA_IMAGE(object url_extra_img)
 	{
-		string parser_local = (string)((SkinTest)MENU.GetComponent(typeof(SkinTest))).CURRENT_SELECTED_ELEMENT;
+		string parser_local = ((SkinTest)MENU.GetComponent(typeof(SkinTest))).CURRENT_SELECTED_ELEMENT;
 		string PROTOCOL_FILE = string.Empty;
 		parser_local = parser_local.Replace(" ", "_");
 		parser_local = parser_local.Replace(",", "_");
@@ -30,10 +30,7 @@ public partial class DECODER_SKELETAL : MonoBehaviour
 		}
 		else
 		{
-			object url = url_extra_img;
-			if (!(url is string))
-				url = RuntimeServices.Coerce(url, typeof(string));
-			extra_image = new WWW((string)url);
+			extra_image = new WWW((string)RuntimeServices.Coerce(url_extra_img, typeof(string)));
 			yield return extra_image;
 			while (!extra_image.isDone)
 				yield return null;

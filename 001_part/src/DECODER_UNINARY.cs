@@ -262,10 +262,10 @@ public class DECODER_UNINARY : MonoBehaviour
 			extra_image = new WWW(PROTOCOL_FILE);
 			while ( ! extra_image.isDone )
 			{
-				yield return (object)(null);
+				yield return null;
 			}
-			yield return (object)(extra_image);
-			yield return (object)(new WaitForSeconds((float)(3)));
+			yield return extra_image;
+			yield return new WaitForSeconds(3);
 			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
 			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
 		}
@@ -276,10 +276,10 @@ public class DECODER_UNINARY : MonoBehaviour
 				extra_image.Dispose();
 			}
 			extra_image = new WWW((System.String)RuntimeServices.Coerce(url_extra_img, typeof(System.String)));
-			yield return (object)(extra_image);
+			yield return extra_image;
 			while ( ! extra_image.isDone )
 			{
-				yield return (object)(null);
+				yield return null;
 			}
 			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
 			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
