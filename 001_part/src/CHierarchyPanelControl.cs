@@ -292,10 +292,8 @@ public virtual void  DisplayHierarchyTree (){
 		}
 		for (int i = 0; i < this.path.Count; i++){
 
-			string tmp = null;
-			tmp = string.Empty;
+			string tmp = string.Empty;
 			
-			tmp = string.Empty;
 
 
 			tmp= (((DECODER_SKELETAL__)GameObject.Find("MainCamera").GetComponent( typeof( DECODER_SKELETAL__ )))).DECODER_LANG(this.path[i].name);
@@ -420,11 +418,9 @@ public virtual void  DisplayBrowsingHierarchyTree ( Transform start  ){
 		this.list = this.GetList(start);
 		this.CalculateHeightOfScrollableArea(list);
 		for (int i = 0; i < this.list.Count; i++){
-			string tmp = null;
-			tmp = string.Empty;
+			string tmp = string.Empty;
 
 			
-			tmp = string.Empty;
 			
 			tmp= (((DECODER_SKELETAL__)GameObject.Find("MainCamera").GetComponent( typeof( DECODER_SKELETAL__ )))).DECODER_LANG(this.list[i].name);
 			if(tmp == "none")
@@ -543,10 +539,8 @@ public virtual void  Search (){
 				if (this.TrackingControl.Systems[systemIndex].isLoaded){
 				GameObject[] temp = GameObject.FindGameObjectsWithTag(this.TrackingControl.Systems[systemIndex].tag);
 				for (int objectIndex = 0; objectIndex < temp.Length; objectIndex++){
-					string tmp =string.Empty;
-					tmp = string.Empty;
+					string tmp = string.Empty;
 					
-					tmp = string.Empty;
 					
 					
 					tmp= (((DECODER_SKELETAL__)GameObject.Find("MainCamera").GetComponent( typeof( DECODER_SKELETAL__ )))).DECODER_LANG(temp[objectIndex].name);
@@ -594,10 +588,8 @@ public virtual void  Search (){
 		for (int i = 0; i < this.queryMatches.Count; i++){
 			this.scrollViewVector = GUI.BeginScrollView(new Rect(10, (int)this.HierarchyTree.GetY(), this.HierarchyTree.GetWidth(), this.HierarchyTree.GetHeight()), this.scrollViewVector, new Rect(10, 0, (int)(this.HierarchyTree.GetWidth() - (4 * this.pad)), this.heightOfScrolalbleArea));
 
-				string tmp =string.Empty;				
-				tmp = string.Empty;
+				string tmp = string.Empty;
 				
-				tmp = string.Empty;
 
 				tmp= (((DECODER_SKELETAL__)GameObject.Find("MainCamera").GetComponent( typeof( DECODER_SKELETAL__ )))).DECODER_LANG(this.queryMatches[i].name);
 				if(tmp == "none")

@@ -694,9 +694,7 @@ public class LabelControl : MonoBehaviour
 
 			if(sceneControl.GetQuizState() == quizState.off )
 			{
-				string systemName = null;
-				systemName = string.Empty;
-				systemName = string.Empty;
+				string systemName = string.Empty;
 				
 				// We do not want to have Center shown in the Label.
 				string targetName = (camScript.currentTarget).ToString();
@@ -756,9 +754,7 @@ public class LabelControl : MonoBehaviour
 									// Draw the text field for each Array element;
 									
 									
-									string answerName = null;
-									answerName = string.Empty;
-									answerName = string.Empty;
+									string answerName = string.Empty;
 									
 									
 									 answerName = ((DECODER_SKELETAL__)GameObject.Find("MainCamera").GetComponent(typeof(DECODER_SKELETAL__))).DECODER_LANG(((Object)iQuizScript.answersArray[i]).name);
