@@ -422,7 +422,7 @@ public class CHierarchyControl
                 {
                     if (((Transform)path[i]).tag == "group")
                     {
-                        if (((Transform)cam.currentTarget.parent).name == ((Transform)path[i]).name)
+                        if (cam.currentTarget.parent.name == ((Transform)path[i]).name)
                         {
                             CheckForMouseHover(path[i], i, false);
                             if (GUI.Button((new Rect(7 * pad, (i * (4 * pad)), wGroupLabelButton - 5 * pad, hLabelScrollable)), displayName, groupStyle))
@@ -431,7 +431,7 @@ public class CHierarchyControl
                         }
                         else
                         {
-                            if (((Transform)path[i].parent).name != ((Transform)cam.currentTarget.parent).name)
+                            if (path[i].parent.name != cam.currentTarget.parent.name)
                             {
                                 CheckForMouseHover(path[i], i, false);
                                 if (GUI.Button((new Rect(7 * pad, (i * (4 * pad)), wGroupLabelButton - 5 * pad,
@@ -548,7 +548,7 @@ public class CHierarchyControl
                 new Rect(10, HierarchyTree.GetY(), HierarchyTree.GetWidth(), HierarchyTree.GetHeight()), scrollViewVector,
                 new Rect(10, 0, HierarchyTree.GetWidth() - 4 * pad, heightOfScrolalbleArea));
 
-            if (((Transform)list[ii]).name == ((Transform)cam.currentTarget).name)
+            if (((Transform)list[ii]).name == cam.currentTarget.name)
             {
                 if ((GUI.Button((new Rect(9 * pad, (ii * (4 * pad)), wLabelScrollable - 7 * pad, hLabelScrollable)), displayName,
                          selectionStyle)))
@@ -556,7 +556,7 @@ public class CHierarchyControl
                 this.addEyeButton(list[ii], ii, true);
             }
 
-            if (((Transform)list[ii]).name != ((Transform)cam.currentTarget).name && ((Transform)list[ii]).tag != "group")
+            if (((Transform)list[ii]).name != cam.currentTarget.name && ((Transform)list[ii]).tag != "group")
             {
                 CheckForMouseHover(list[ii], ii, true);
                 if (list[ii].GetComponent<Renderer>().enabled)

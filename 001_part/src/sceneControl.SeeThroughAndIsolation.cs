@@ -125,10 +125,10 @@ public partial class sceneControl : MonoBehaviour
 				yield break;
 
 
-  				RestoreColor((Transform)cam.currentTarget);
+  				RestoreColor(cam.currentTarget);
 
 
-  				if(((Object)((Transform)cam.currentTarget).transform).name != "dummy")
+  				if(cam.currentTarget.name != "dummy")
    				{
 
    					UnhideAll();
@@ -138,7 +138,7 @@ public partial class sceneControl : MonoBehaviour
   
   					Vector3 oldTarget = cam.targetPosition;
 
-  					StartCoroutine(SmoothTransition(oldTarget, ((Transform)cam.currentTarget).position, cam.GetMover().position));
+  					StartCoroutine(SmoothTransition(oldTarget, cam.currentTarget.position, cam.GetMover().position));
 
   					float tempX = cam.GetXRot();
   					float tempY = cam.GetYRot();
@@ -152,9 +152,9 @@ public partial class sceneControl : MonoBehaviour
 
    							t += Time.deltaTime * 2.000f;
 
-   							cam.SetXRot((float) Mathf.Lerp(tempX, 0.000f, t));
-   							cam.SetYRot((float) Mathf.Lerp(tempY, 0.000f, t));
-   							cam.distance = (float) Mathf.Lerp(tempD, cam.defaultDistance, t);
+   							cam.SetXRot(Mathf.Lerp(tempX, 0.000f, t));
+   							cam.SetYRot(Mathf.Lerp(tempY, 0.000f, t));
+   							cam.distance = Mathf.Lerp(tempD, cam.defaultDistance, t);
    	
    							yield return null;
 
@@ -456,7 +456,7 @@ public partial class sceneControl : MonoBehaviour
     					UnhideAll();
     					RestoreAlpha();
 
-    					if(((Object)cam.currentTarget).name != "Center")
+    					if(cam.currentTarget.name != "Center")
      						RemoveObjectsOutsideCutoffDistance(cam.targetPosition);
 
 
@@ -542,7 +542,7 @@ public partial class sceneControl : MonoBehaviour
 	public virtual void IsolateRegion()
 	{
 
-		if(((Object)cam.currentTarget).name != "Center")
+		if(cam.currentTarget.name != "Center")
 		{
 
   			CameraTargetHighlightActive(true);
@@ -815,7 +815,7 @@ public partial class sceneControl : MonoBehaviour
 		if(capsule.isRestoreOver)
 		{
 
-		if(selection != null && ((Object)selection).name != ((Object)cam.currentTarget).name)
+		if(selection != null && selection.name != cam.currentTarget.name)
 			isInitializationDone = false;
 		
 		if(!isInitializationDone)
@@ -890,7 +890,7 @@ public partial class sceneControl : MonoBehaviour
 		if(tag == "skeletalSystem")
      	name = "Skeletal System";
 
-    	for(; ((Object)parent).name != name && parent.tag == "group"; parent = parent.parent)
+    	for(; parent.name != name && parent.tag == "group"; parent = parent.parent)
      	list.Push((object) parent);
 
     	list.Reverse();
@@ -957,14 +957,14 @@ public partial class sceneControl : MonoBehaviour
 	public virtual Transform FindClosestObjectTransformFromGO(GameObject[] targets, Vector3 point)
 	{
 
-      float dist = (((Object)(targets[0].transform)).name != ((Object)cam.currentTarget).name && targets[0].GetComponent<Renderer>().enabled) ? (targets[0].transform.position-point).sqrMagnitude : Mathf.Infinity;
+      float dist = (targets[0].transform.name != cam.currentTarget.name && targets[0].GetComponent<Renderer>().enabled) ? (targets[0].transform.position-point).sqrMagnitude : Mathf.Infinity;
 
       int objectToUse = 0;
       
       for(var i = 1; i < Extensions.get_length(targets); i++)
       {
       	
-      			if(((Object)(targets[i].transform)).name != ((Object)cam.currentTarget).name)
+      			if(targets[i].transform.name != cam.currentTarget.name)
       			{ 		
 
 				if(targets[i].GetComponent<Renderer>().enabled) 
