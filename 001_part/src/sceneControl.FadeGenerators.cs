@@ -7,10 +7,10 @@ using Random = UnityEngine.Random;
 
 public partial class sceneControl : MonoBehaviour
 {
-#if UNFINISHED_GENERATORS // cf/cg use fields (mq, ml, mm, mn, mo, mp) that no file declares; see README
-	internal sealed partial class cf : GenericGenerator<object>
+#if UNFINISHED_GENERATORS // ResetViewGenerator/ResetViewEnumerator use fields (self_, oldTarget, tempX, tempY, tempD, t) that no file declares; see README
+	internal sealed partial class ResetViewGenerator : GenericGenerator<object>
 	{
-		internal sealed partial class cg : GenericGeneratorEnumerator<object>, System.Collections.IEnumerator
+		internal sealed partial class ResetViewEnumerator : GenericGeneratorEnumerator<object>, System.Collections.IEnumerator
 		{
 			public override bool MoveNext()
 			{
@@ -23,65 +23,65 @@ public partial class sceneControl : MonoBehaviour
 					restoring = true;
 					break;
 				default:
-					if (!mq.capsule.isRestoreOver || mq.GetQuizState() == quizState.on)
+					if (!self_.capsule.isRestoreOver || self_.GetQuizState() == quizState.on)
 					{
 						YieldDefault(1);
 						return false;
 					}
-					mq.RestoreColor(mq.cam.currentTarget);
-					if (mq.cam.currentTarget.transform.name != "dummy")
+					self_.RestoreColor(self_.cam.currentTarget);
+					if (self_.cam.currentTarget.transform.name != "dummy")
 					{
-						mq.UnhideAll();
-						mq.RestoreAlpha();
-						mq.cam.currentTarget = GameObject.FindWithTag("dummy").transform;
-						ml = mq.cam.targetPosition;
-						mq.StartCoroutine(mq.SmoothTransition(ml, mq.cam.currentTarget.position, mq.cam.GetMover().position));
-						mm = mq.cam.GetXRot();
-						mn = mq.cam.GetYRot();
-						mo = mq.cam.distance;
-						mp = 0f;
+						self_.UnhideAll();
+						self_.RestoreAlpha();
+						self_.cam.currentTarget = GameObject.FindWithTag("dummy").transform;
+						oldTarget = self_.cam.targetPosition;
+						self_.StartCoroutine(self_.SmoothTransition(oldTarget, self_.cam.currentTarget.position, self_.cam.GetMover().position));
+						tempX = self_.cam.GetXRot();
+						tempY = self_.cam.GetYRot();
+						tempD = self_.cam.distance;
+						t = 0f;
 						restoring = true;
 					}
 					break;
 				}
-				if (restoring && mp < 1f)
+				if (restoring && t < 1f)
 				{
-					mp += Time.deltaTime * 2f;
-					mq.cam.SetXRot(Mathf.Lerp(mm, 0f, mp));
-					mq.cam.SetYRot(Mathf.Lerp(mn, 0f, mp));
-					mq.cam.distance = Mathf.Lerp(mo, mq.cam.defaultDistance, mp);
+					t += Time.deltaTime * 2f;
+					self_.cam.SetXRot(Mathf.Lerp(tempX, 0f, t));
+					self_.cam.SetYRot(Mathf.Lerp(tempY, 0f, t));
+					self_.cam.distance = Mathf.Lerp(tempD, self_.cam.defaultDistance, t);
 					return YieldDefault(2);
 				}
 				if (Random.Range(0, 2) == 0)
 				{
-					mq.cam.RotationDirection = -1;
+					self_.cam.RotationDirection = -1;
 				}
 				else
 				{
-					mq.cam.RotationDirection = 1;
+					self_.cam.RotationDirection = 1;
 				}
-				if (mq.labelControl.bMaxExpanded)
+				if (self_.labelControl.bMaxExpanded)
 				{
-					mq.labelControl.bMaxExpanded = false;
-					mq.PanelHierarchyVisible = true;
-					mq.LabelHierarchyVisible = false;
-					mq.labelControl.tExpandButtonTexture = mq.labelControl.tExpandedMax;
-					mq.labelControl.currentExpandValue = mq.labelControl._MIN_EXPAND;
-					mq.StartCoroutine(mq.labelControl.ShrinkLabel());
+					self_.labelControl.bMaxExpanded = false;
+					self_.PanelHierarchyVisible = true;
+					self_.LabelHierarchyVisible = false;
+					self_.labelControl.tExpandButtonTexture = self_.labelControl.tExpandedMax;
+					self_.labelControl.currentExpandValue = self_.labelControl._MIN_EXPAND;
+					self_.StartCoroutine(self_.labelControl.ShrinkLabel());
 				}
 				else
 				{
-					mq.PanelHierarchyVisible = true;
-					mq.LabelHierarchyVisible = false;
+					self_.PanelHierarchyVisible = true;
+					self_.LabelHierarchyVisible = false;
 				}
-				mq.currentViewState = 0;
-				mq.bForward = true;
-				mq.currentObjectState = 0;
-				mq.currentSeeThroughState = 0;
-				mq.SeeThroughControl();
-				mq.labelControl.ResetLabelRectangleOffset();
-				mq.GUIPlanesTxtScript.SetLabel("Anatomical terms of location");
-				mq.LoadSystems.SetShow(true);
+				self_.currentViewState = 0;
+				self_.bForward = true;
+				self_.currentObjectState = 0;
+				self_.currentSeeThroughState = 0;
+				self_.SeeThroughControl();
+				self_.labelControl.ResetLabelRectangleOffset();
+				self_.GUIPlanesTxtScript.SetLabel("Anatomical terms of location");
+				self_.LoadSystems.SetShow(true);
 				YieldDefault(1);
 				return false;
 			}
