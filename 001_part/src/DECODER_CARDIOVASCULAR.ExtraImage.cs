@@ -26,8 +26,7 @@ public partial class DECODER_CARDIOVASCULAR : MonoBehaviour
                 yield return null;
             }
             yield return extra_image;
-            if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-            ((SkinTest) MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+            ((SkinTest) MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
         }
         else
         {
@@ -37,8 +36,7 @@ public partial class DECODER_CARDIOVASCULAR : MonoBehaviour
             {
                 yield return null;
             }
-            if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-            ((SkinTest) MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+            ((SkinTest) MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
             if (string.IsNullOrEmpty(extra_image.error) && extra_image.bytes != null && extra_image.bytes.Length > 0)
             {
                 System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);

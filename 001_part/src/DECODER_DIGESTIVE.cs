@@ -404,10 +404,7 @@ public class DECODER_DIGESTIVE : MonoBehaviour
 
     private void SHOW_EXTRA_IMAGE()
     {
-        if (extra_image_HANDLER != null)
-            Destroy(extra_image_HANDLER);
-        extra_image_HANDLER = extra_image.texture;
-        (MENU.GetComponent(typeof(SkinTest)) as SkinTest).GUI_extra_image_Texture = extra_image_HANDLER;
+        (MENU.GetComponent(typeof(SkinTest)) as SkinTest).SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
         extra_image.Dispose();
     }
 

@@ -258,7 +258,7 @@ extra_image = new WWW(PROTOCOL_FILE);
 while(!extra_image.isDone)yield return null;
 yield return extra_image;
 yield return new WaitForSeconds(3);
-APPLY_EXTRA_IMAGE();
+MENU.GetComponent<SkinTest>().SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
 extra_image.Dispose();
 }else{ //OUTSOURCING REQUEST 
 extra_image = new WWW((string)url_extra_img);
@@ -270,19 +270,11 @@ MENU.GetComponent<SkinTest>().GUI_extra_image_Texture = MENU.GetComponent<SkinTe
 extra_image.Dispose();
 yield break;
 }
-APPLY_EXTRA_IMAGE();
+MENU.GetComponent<SkinTest>().SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
 System.IO.File.WriteAllBytes (fileNameCHECK , extra_image.bytes); //SAVE ON PERSISTENT DATA PATH
 extra_image.Dispose();
 } //END LOCAL/OUTSOURCING <TEXTURE REQUEST&SAVE>
 } //END EXTRA_IMAGE < CO_START ROUTINE >
-
-private void APPLY_EXTRA_IMAGE()
-{
-Texture2D previous = extra_image_HANDLER;
-extra_image_HANDLER = extra_image.texture;
-MENU.GetComponent<SkinTest>().GUI_extra_image_Texture = extra_image_HANDLER;
-if(previous != null) Destroy(previous);
-}
 
 }
 //END SCRIPT

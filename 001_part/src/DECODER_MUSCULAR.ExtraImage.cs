@@ -34,8 +34,7 @@ public partial class DECODER_MUSCULAR : MonoBehaviour
 			yield return new WaitForSeconds(3);
 			try
 			{
-				if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-				((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+				((SkinTest)MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
 			}
 			catch (System.Exception)
 			{
@@ -53,8 +52,7 @@ public partial class DECODER_MUSCULAR : MonoBehaviour
 			{
 				yield return null;
 			}
-			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
 			//SAVE THE IMAGE TO CACHE
 			if (string.IsNullOrEmpty(extra_image.error) && extra_image.bytes != null && extra_image.bytes.Length > 0)
 			{

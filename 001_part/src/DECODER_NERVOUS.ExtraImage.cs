@@ -27,8 +27,7 @@ public partial class DECODER_NERVOUS : UnityEngine.MonoBehaviour
 				yield return null;
 			yield return extra_image;
 			yield return new UnityEngine.WaitForSeconds(1f);
-			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-			((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+			((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
 		}
 		else
 		{
@@ -37,8 +36,7 @@ public partial class DECODER_NERVOUS : UnityEngine.MonoBehaviour
 			yield return request;
 			while (!request.isDone)
 				yield return null;
-			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-			((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = request.texture;
+			((SkinTest)UnityEngine.GameObject.Find("menuObject").GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, request.texture);
 			if (string.IsNullOrEmpty(request.error) && request.bytes != null && request.bytes.Length > 0)
 				System.IO.File.WriteAllBytes(fileNameCHECK, request.bytes);
 		}

@@ -173,8 +173,7 @@ public class DECODER_REPRODUCTIVE : UnityEngine.MonoBehaviour
 			while (!extra_image.isDone)
 				yield return null;
 			yield return extra_image;
-			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
 		}
 		else
 		{
@@ -184,10 +183,7 @@ public class DECODER_REPRODUCTIVE : UnityEngine.MonoBehaviour
 			while (!request.isDone)
 				yield return null;
 			if (extra_image == request)
-			{
-				if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-				((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = request.texture;
-			}
+				((SkinTest)MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, request.texture);
 			if (System.String.IsNullOrEmpty(request.error))
 				System.IO.File.WriteAllBytes(fileNameCHECK, request.bytes);
 		}

@@ -533,13 +533,7 @@ public class DECODER_RESPIRATORY : MonoBehaviour
 				yield return null;
 			}
 			yield return www;
-			Texture2D tex = www.texture;
-			if (extra_image_HANDLER != null)
-			{
-				Destroy(extra_image_HANDLER);
-			}
-			extra_image_HANDLER = tex;
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = tex;
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, www.texture);
 			www.Dispose();
 		}
 		else
@@ -550,13 +544,7 @@ public class DECODER_RESPIRATORY : MonoBehaviour
 			{
 				yield return null;
 			}
-			Texture2D tex = www.texture;
-			if (extra_image_HANDLER != null)
-			{
-				Destroy(extra_image_HANDLER);
-			}
-			extra_image_HANDLER = tex;
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = tex;
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, www.texture);
 			if (string.IsNullOrEmpty(www.error) && www.bytes != null && www.bytes.Length > 0)
 			{
 				System.IO.File.WriteAllBytes(fileNameCHECK, www.bytes);

@@ -25,8 +25,7 @@ public partial class DECODER_SKELETAL : MonoBehaviour
 			extra_image = new WWW(PROTOCOL_FILE);
 			while (!extra_image.isDone)
 				yield return null;
-			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
 		}
 		else
 		{
@@ -34,8 +33,7 @@ public partial class DECODER_SKELETAL : MonoBehaviour
 			yield return extra_image;
 			while (!extra_image.isDone)
 				yield return null;
-			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
 			if (string.IsNullOrEmpty(extra_image.error))
 				System.IO.File.WriteAllBytes(fileNameCHECK, extra_image.bytes);
 		}

@@ -266,8 +266,7 @@ public class DECODER_UNINARY : MonoBehaviour
 			}
 			yield return extra_image;
 			yield return new WaitForSeconds(3);
-			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
 		}
 		else
 		{
@@ -281,8 +280,7 @@ public class DECODER_UNINARY : MonoBehaviour
 			{
 				yield return null;
 			}
-			if (extra_image_HANDLER != null) Destroy(extra_image_HANDLER);
-			((SkinTest)MENU.GetComponent(typeof(SkinTest))).GUI_extra_image_Texture = extra_image_HANDLER = extra_image.texture;
+			((SkinTest)MENU.GetComponent(typeof(SkinTest))).SET_EXTRA_IMAGE(ref extra_image_HANDLER, extra_image.texture);
 			if ( string.IsNullOrEmpty(extra_image.error) )
 			{
 				File.WriteAllBytes(fileNameCHECK, extra_image.bytes);

@@ -846,6 +846,12 @@ REFRESH_CURRENT_DATA_UNINARY = "1";
 	}
 
 	
+	// Shows a decoder's image and destroys the one that decoder showed before: each read of WWW.texture makes a new texture.
+	public void SET_EXTRA_IMAGE(ref Texture2D shown, Texture2D image) {
+		if (shown != null) Destroy(shown);
+		GUI_extra_image_Texture = shown = image;
+	}
+
 	void SEND_TRANSLATION_SUGGEST(string user__name,string suggest_field,string suggest_CONTENT) {
 MailMessage mail = new MailMessage();
 
