@@ -319,7 +319,7 @@ public partial class sceneControl : MonoBehaviour
 		       						}
 		      				}
 
-		       		}else if(l1 == 4)
+		       		}else if(l1 == 3 || l1 == 4)
 		       		{
 
 		      				for(var i4 = 0; i4 < Extensions.get_length(objects); i4++)
@@ -342,7 +342,7 @@ public partial class sceneControl : MonoBehaviour
 		        							Color color = objects[i4].GetComponent<Renderer>().material.color;
 		        							color.a = (float) highlight.AlphaValue;
 		        							objects[i4].GetComponent<Renderer>().material.color = color;
-		        							objects[i4].GetComponent<Renderer>().material = materials.CirkulatoryMaterial;
+		        							objects[i4].GetComponent<Renderer>().material = l1 == 3 ? materials.RespiratoryMaterial : materials.CirkulatoryMaterial;
 
 		       						}
 		      					}
@@ -403,7 +403,7 @@ public partial class sceneControl : MonoBehaviour
 		       							 }
 		      					}
 
-		       		}else if(l1 == 7)
+		       		}else if(l1 == 7 || l1 == 8)
 		       		{
 
 		       					for(var i7 = 0; i7 < Extensions.get_length(objects); i7++)

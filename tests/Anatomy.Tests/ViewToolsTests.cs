@@ -74,6 +74,8 @@ public class ViewToolsTests
             }
             Assert.Equal(1f, Alpha("bronchus principalis, L"), 2);
         }
+        Player.Run("click Reset view (R)\nframes 90");   // Reset view makes the respiratory system solid again too
+        Assert.Equal(1f, Alpha("superior lobe, L"), 2);
     }
 
     [Fact]
