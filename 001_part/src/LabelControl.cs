@@ -1009,19 +1009,19 @@ public class LabelControl : MonoBehaviour
 	{
 		if(objectSide == side.Left)
 		{
-			if(camScript.GetXRot() >= 270 || camScript.GetXRot() <= 90 && rectangleSide == side.Left)
+			if((camScript.GetXRot() >= 270 || camScript.GetXRot() <= 90) && rectangleSide == side.Left)
 			{
 				StartCoroutine(SlideToRight());	
 				rectangleSide = side.Right;
 			}
 			
 
-			if( camScript.GetXRot() <= 270 && rectangleSide == side.Right)
+			if( camScript.GetXRot() < 270 && camScript.GetXRot() > 90 && rectangleSide == side.Right)
 			{
 				StartCoroutine(SlideToLeft());
 				rectangleSide = side.Left;
 			}
-			else if( camScript.GetXRot() >= 90 && rectangleSide == side.Right)
+			else if( camScript.GetXRot() > 90 && camScript.GetXRot() < 270 && rectangleSide == side.Right)
 			{
 	 			StartCoroutine(SlideToLeft());	
 				rectangleSide = side.Left;
@@ -1030,19 +1030,19 @@ public class LabelControl : MonoBehaviour
 		
 		if(objectSide == side.Right)
 		{
-			if(camScript.GetXRot() >= 270 || camScript.GetXRot() <= 90 && rectangleSide == side.Left)
+			if((camScript.GetXRot() >= 270 || camScript.GetXRot() <= 90) && rectangleSide == side.Left)
 			{
 				StartCoroutine(SlideToRight());	
 				rectangleSide = side.Right;
 			}
 			
 
-			if( camScript.GetXRot() <= 270 && rectangleSide == side.Right)
+			if( camScript.GetXRot() < 270 && camScript.GetXRot() > 90 && rectangleSide == side.Right)
 			{
 				StartCoroutine(SlideToLeft());
 				rectangleSide = side.Left;
 			}
-			else if( camScript.GetXRot() >= 90 && rectangleSide == side.Right)
+			else if( camScript.GetXRot() > 90 && camScript.GetXRot() < 270 && rectangleSide == side.Right)
 			{
 	 			StartCoroutine(SlideToLeft());	
 				rectangleSide = side.Left;

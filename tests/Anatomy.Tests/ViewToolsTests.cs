@@ -175,6 +175,10 @@ public class ViewToolsTests
     public void TheLabelNamesThePartAndShowsItsButtonsAndTooltips()
     {
         SelectFemur();
+        StandInConsole.Frames(10);   // the label slides its whole width clear of the panel's edge, and stays there
+        var area = CGUIArea.GetInstance();
+        var box = GUI.LastFrame.First(c => c.Owner == "LabelControl" && c.Kind == "box").Rect;
+        Assert.Equal(area.x + area.W + 10 + box.width, box.x);
         var label = GUI.LastFrame.First(c => c.Owner == "LabelControl" && c.Text == "femur, L");
         Player.Run("mouse " + (label.Rect.x + 120) + " " + (label.Rect.y + 10));   // hovered, the label grows
         label = GUI.LastFrame.First(c => c.Owner == "LabelControl" && c.Text == "femur, L");
